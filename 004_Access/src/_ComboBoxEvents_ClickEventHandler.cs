@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+namespace Access
+{
+	/// <summary>
+	/// Managed handler for Click; hidden from COM and takes no arguments.
+	/// </summary>
+	[ComVisible(false)]
+	[TypeLibType(16)]
+	public delegate void _ComboBoxEvents_ClickEventHandler();
+}

@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+namespace Access
+{
+	/// <summary>
+	/// Handler shape must match Dirty, including the out Cancel flag.
+	/// </summary>
+	[ComVisible(false)]
+	[TypeLibType(16)]
+	public delegate void _ComboBoxEvents_DirtyEventHandler(out short Cancel);
+}

@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+namespace Access
+{
+	/// <summary>
+	/// Handler shape must match Exit, including the out Cancel flag.
+	/// </summary>
+	[ComVisible(false)]
+	[TypeLibType(16)]
+	public delegate void _ComboBoxEvents_ExitEventHandler(out short Cancel);
+}

@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+namespace Access
+{
+	/// <summary>
+	/// By-reference KeyCode and Shift mirror KeyDown's signature exactly.
+	/// </summary>
+	[TypeLibType(16)]
+	[ComVisible(false)]
+	public delegate void _ComboBoxEvents_KeyUpEventHandler([In][Out] ref short KeyCode, [In][Out] ref short Shift);
+}

@@ -1,0 +1,10 @@
+namespace Access
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Hidden from COM. This delegate takes no arguments and matches Enter.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _ObjectFrameEvents_EnterEventHandler();
+}

@@ -1,0 +1,9 @@
+namespace Access {
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Handler for the report Close event; not exposed to COM.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _ReportEvents_CloseEventHandler();
+}

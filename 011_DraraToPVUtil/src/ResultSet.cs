@@ -1,0 +1,9 @@
+namespace DraraTo.PV.Util
+{
+	public interface ResultSet
+	{
+		object NextRecord();
+
+		void Close();
+	}
+}
