@@ -138,6 +138,13 @@ namespace DraraTo.PV.Util
 			return retVal;
 		}
 
+		//Undo ToStringCombiningDate: the key, then the installed date's ticks in 16 hex digits.
+		private void ParseStringCombiningDate(string combinedString)
+		{
+			ParseString(combinedString.Substring(0,15));
+			_installedDate=new DateTime(Convert.ToInt64(combinedString.Substring(15,16),16));
+		}
+
 		/// <summary>
 		/// Check whether the format of keyString is correct.
 		/// If it' not, then return false.
