@@ -789,6 +789,7 @@ namespace DraraTo.PV.Data {
 
     public class DataProcessor
     {
+        public const int DEFAULT_INT_VALUE = DataConstants.UNKNOWN_INT_VALUE;
         public DataProcessor()
         {
         }

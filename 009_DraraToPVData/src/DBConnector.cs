@@ -8,6 +8,11 @@ namespace DraraTo.PV.Data
     public class DBConnector
     {
 		/// <summary>
+		/// The db_type codes of DBServer.xml.
+		/// </summary>
+		public enum DDMSType { Local = 0, SQLServer = 1 }
+
+		/// <summary>
 		/// The type of database server.
 		/// </summary>
 		private int _dbType;
@@ -143,5 +148,13 @@ namespace DraraTo.PV.Data
 			}
 		}
 
+    }
+
+    /// <summary>
+    /// The local database type, kept in files beside the vocabulary list.
+    /// </summary>
+    public class DataBaseType
+    {
+        public const int ACCESS = (int)DBConnector.DDMSType.Local;
     }
 }

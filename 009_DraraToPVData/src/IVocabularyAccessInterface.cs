@@ -1,6 +1,5 @@
 using System.Collections;
 
-using DraraTo.Util;
 
 namespace DraraTo.PV.Data
 {

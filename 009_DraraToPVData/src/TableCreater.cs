@@ -142,7 +142,7 @@ namespace DraraTo.PV.Data {
 			}						
 		}
 		/// <summary>
-		/// Seeds T_AUTO_NO with rows 1 to 6 at 0, and T_LETTER with 36 rows in one transaction.
+		/// Seeds T_AUTO_NO with rows 1 to 7 at 0, and T_LETTER with 36 rows in one transaction.
 		/// Example: 10 maps to "0" and 11 to "A".
 		/// </summary>
 		private void initData() {
@@ -151,7 +151,7 @@ namespace DraraTo.PV.Data {
 			cmd.Transaction = con.BeginTransaction();
 
 			try {
-				for (int i=1; i<7; i++) {
+				for (int i=1; i<=7; i++) {
 					sql = "INSERT INTO T_AUTO_NO VALUES (" + i + ",0)";
 					cmd.CommandText = sql;
 					cmd.ExecuteNonQuery();

@@ -6,6 +6,7 @@ namespace DraraTo.PV.Data {
 	/// </summary>
 	[Serializable]
 	public class Term{
+		public const int PREFERRED = DataConstants.PREFERRED;
 		private string _label;
 		/// <summary>
 		/// A new Term has TermID -10000 and Preferred 1 until they are set.

@@ -36,12 +36,14 @@ namespace DraraTo.Tests
 				foreach (string f in Directory.GetFiles(template))
 					File.Copy(f, Folder + "db/dbtemplate/" + Path.GetFileName(f));
 			}
+			// The key is written as the programs read it (with its trailing separator): Mono keeps
+			// one cached key per spelling.
 			Register(Folder);
 		}
 
 		public static void Register(string folder)
 		{
-			using (RegistryKey key = Registry.LocalMachine.CreateSubKey(@"Software\DraraTo.PVAddin"))
+			using (RegistryKey key = Registry.LocalMachine.CreateSubKey(@"Software\DraraTo.PVAddin\"))
 				key.SetValue("location", folder);
 		}
 
