@@ -219,7 +219,7 @@ namespace DraraTo.PV.UI
 					_session.VEI.AddConcept(_currentVocabulary.VocabularyID, theConcept);
 					UpdateUIEventArgs ue = new UpdateUIEventArgs();
                     ue.ConceptID = BriefConcept.ConceptID;
-					ue.EventType = UpdateUIEvent.ADD_CONCEPT;
+					ue.EventType = UIConstants.CONCEPT_NEW;
                     ue.TermLabel = BriefConcept.TermLabel;
 					// Fetched after AddConcept and sent to the browser with the parent's ID and
 					// label, so the new term appears under that parent.

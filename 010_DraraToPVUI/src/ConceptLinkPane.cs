@@ -282,10 +282,10 @@ namespace DraraTo.PV.UI
 			int diff = 0;
 			// Showing a concept adds one item to the page count and deleting removes one; other
 			// events pass 0.
-			if(e.EventType ==UIEvent.DisPlayConceptEvent)
+			if(e.EventType ==UIConstants.CONCEPT_NEW)
 				diff = 1;
 			else
-				if(e.EventType ==UIEvent.DeleteConceptEvent)
+				if(e.EventType ==UIConstants.CONCEPT_DELETE)
 					diff = -1;
 			_pageLinkPane.ReSetPagenumber(diff);
 		}
@@ -319,7 +319,7 @@ namespace DraraTo.PV.UI
 				ConceptLinkLabel label = (ConceptLinkLabel)this.panel1.Controls[i];
 				if(label.ConceptID == conceptID)
 				{
-					if(e.EventType == UIEvent.EditConceptEvent)
+					if(e.EventType == UIConstants.CONCEPT_EDIT)
 						label.Text = newLabel;
 					else
 					{

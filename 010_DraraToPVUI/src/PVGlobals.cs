@@ -33,6 +33,12 @@ namespace DraraTo.PV.UI
 		}
 	}
 
+	public delegate void TermSelectEventHandler(object sender, TermSelectEventArgs e);
+	public delegate void TermSelect2EventHandler(object sender, TermSelect2EventArgs e);
+	public delegate void ConceptSelectEventHandler(object sender, ConceptSelectEventArgs e);
+	public delegate void UpdateUIEventHandler(UpdateUIEventArgs e);
+	public delegate void ShowErrorEventHandler(ShowErrorEventArgs e);
+
 	public class TermSelectEventArgs: EventArgs
 	{
 		private string[] _aTerms = null;

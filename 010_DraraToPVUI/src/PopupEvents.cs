@@ -4,6 +4,9 @@ using System.Drawing;
 
 namespace DraraTo.PV.UI
 {
+	public delegate void PopupClosedEventHandler(object sender, PopupClosedEventArgs e);
+	public delegate void PopupCancelEventHandler(object sender, PopupCancelEventArgs e);
+
 	// Defines the information for the event when the popup form
 	// reports that it is closing.
 	public class PopupClosedEventArgs : EventArgs

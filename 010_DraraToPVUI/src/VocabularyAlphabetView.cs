@@ -380,7 +380,7 @@ namespace DraraTo.PV.UI
 
 			// After a CUT, one record is fetched only to learn whether the letter still has any
 			// terms; a count of 0 disables its link.
-			if(e.EventType == EventType.CUT)
+			if(e.EventType == UIConstants.CONCEPT_DELETE)
 			{
 				int totalCounter = 0;
 				int vocID = _currentVocabulary.VocabularyID;

@@ -277,11 +277,11 @@ namespace DraraTo.PV.UI {
         this._conceptLinkPane.ReSetItemNumber(e);
         // Concept events are left out here; breadcrumb link labels are renamed only for other
         // kinds of event.
-        if(e.EventType != (int)CLUpdateEntityType.Concept)
+        if(e.EventType != UIConstants.CONCEPT_NEW)
           this._conceptLinkPane.RenameConceptLink(e);
       }
       else {
-        if(e.EventType == (int)CLUpdateEntityType.Concept) {
+        if(e.EventType == UIConstants.CONCEPT_NEW) {
           if(e.ConceptID == this._conceptLinkPane.CurrentConceptID) {
             this._vocabularyList.UpdateUserInterface(e, true, isSelfTab);
             this._conceptLinkPane.ReSetItemNumber(e);

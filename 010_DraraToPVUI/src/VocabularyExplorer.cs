@@ -256,7 +256,7 @@ namespace DraraTo.PV.UI
 			this.OnTermSelect(e);
 			// Close runs after the handlers, so subscribers get the term before the console is
 			// unselected on Closed.
-			if (e.Behaviour == (int)TermSelect2EventArgs.EventBehaviourList.CloseAfterSelect)
+			if (e.Behaviour == UIConstants.BH_DOUBLE_CLICK)
 				this._btnClose_Click(this._btnClose, new EventArgs());
 		}
 

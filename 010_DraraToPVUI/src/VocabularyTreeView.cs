@@ -177,7 +177,7 @@ namespace DraraTo.PV.UI
 				_vocabularyTree.UpdateUserInterface(e);
 			else
 			{
-				CustomTreeNode node = _vocabularyTree.FindConcept(e.ConceptID);
+				ConceptTreeNode node = _vocabularyTree.FindConcept(e.ConceptID);
 				if (node != null)
 					_vocabularyTree.UpdateUserInterface(e);
 			}

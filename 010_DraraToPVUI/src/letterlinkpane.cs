@@ -3,7 +3,6 @@ namespace DraraTo.PV.UI{
 	using System.ComponentModel;
 	using System.Drawing;
 	using System.Windows.Forms;
-	using DraraTo.Util;
 	using DraraTo.PV.Data;
 	public class LetterLinkPane:System.Windows.Forms.UserControl{
 		public event FirstLetterSelectEventHandler FirstLetterSelect{

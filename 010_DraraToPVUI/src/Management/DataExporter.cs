@@ -6,7 +6,6 @@ namespace DraraTo.PV.UI.Management {
 	using System.Threading;
 	using DraraTo.PV.Data;
 	using DraraTo.PV.Data.LocalData;
-	using DraraTo.PV.Export;
 
 	/// <summary>
 	/// Dialog that exports a vocabulary to a text file.

@@ -4,10 +4,11 @@ using System.IO;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using PVData = DraraTo.PV.Data;
-
 namespace DraraTo.PV.UI.Management
 {
+	// Inside the namespace, the alias stands before the global namespace PVData of the service proxies.
+	using PVData = DraraTo.PV.Data;
+
 	public class DataImporter : System.Windows.Forms.Form
 	{
 		private System.Windows.Forms.Panel _pnlTop;

@@ -477,6 +477,8 @@ namespace DraraTo.PV.UI.Management
 		}
 	}
 
+	public delegate void VocabularyChangeEventHandler(object sender, VocabularyChangeEventArgs e);
+
 	#region VocabularyChangeEventArgs
 
 	/// <summary>

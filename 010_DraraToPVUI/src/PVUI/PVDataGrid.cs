@@ -22,8 +22,7 @@ namespace PVUI
 			// This call is required by the Windows.Forms Designer.
 			InitializeComponent();
 			// The grid hosts its vertical scroll bar as a child control, so this runs after
-			// InitializeComponent. If none is found, ScrollBar stays null and
-			// ScrollBarVisibleChanged never fires.
+			// InitializeComponent.
 			foreach(Control ctl in _dataGrid.Controls)
 				if(ctl is VScrollBar)
 				{
@@ -31,6 +30,12 @@ namespace PVUI
 					_scrollBar.VisibleChanged += new EventHandler(scrollBar_VisibleChanged);
 					break;
 				}
+			// Mono keeps the bar out of Controls; the grid's protected VertScrollBar holds it.
+			if(_scrollBar == null)
+			{
+				_scrollBar = (VScrollBar)typeof(DataGrid).GetProperty("VertScrollBar", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(_dataGrid, null);
+				_scrollBar.VisibleChanged += new EventHandler(scrollBar_VisibleChanged);
+			}
 		}
 
 		/// <summary> 

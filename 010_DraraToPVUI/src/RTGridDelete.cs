@@ -1,0 +1,17 @@
+namespace DraraTo.PV.UI
+{
+	public partial class RTGrid
+	{
+		/// <summary>
+		/// Deletes the row last clicked, with its error mark.
+		/// </summary>
+		private void _bthDelete_Click(object sender, System.EventArgs e)
+		{
+			if (_selectRowIndex < 0 || _selectRowIndex >= _rtTable.Rows.Count)
+				return;
+			_rtTable.Rows.RemoveAt(_selectRowIndex);
+			_deleteErrorIndex(_selectRowIndex);
+			_selectRowIndex = -1;
+		}
+	}
+}
