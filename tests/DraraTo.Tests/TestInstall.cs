@@ -88,10 +88,18 @@ namespace DraraTo.Tests
 					if (f.GetType().Name == "MessageBoxForm")
 					{
 						shown.Add(f.Text + ": " + MessageText(f));
-						f.Close();
+						// A question is answered Yes; any other message is closed.
+						Button yes = null;
+						foreach (Control c in f.Controls)
+							if (c is Button && c.Text.Replace("&", "") == "Yes") yes = (Button)c;
+						Form box = f;
+						f.BeginInvoke((Action)(() => { if (yes != null) yes.PerformClick(); else box.Close(); }));
 					}
 					else if (answer != null)
-						answer(f);
+					{
+						Form dialog = f;
+						f.BeginInvoke((Action)(() => answer(dialog)));
+					}
 				}
 			};
 			timer.Start();
@@ -109,6 +117,11 @@ namespace DraraTo.Tests
 		{
 			var field = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 			return field == null ? "" : (string)field.GetValue(f);
+		}
+
+		public static void Click(Control root, string name)
+		{
+			Find<Button>(root, name).PerformClick();
 		}
 
 		public static T Find<T>(Control root, string name) where T : Control

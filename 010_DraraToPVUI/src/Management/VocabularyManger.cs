@@ -430,7 +430,8 @@ namespace DraraTo.PV.UI.Management
 
 		private void _vocabularyTable_VocabularyChange(object sender, VocabularyChangeEventArgs e)
 		{
-			VocabularyChange( sender, e );	
+			if (VocabularyChange != null)
+				VocabularyChange( sender, e );	
 		}
 
 		private void _btnExport_Click(object sender, System.EventArgs e)
