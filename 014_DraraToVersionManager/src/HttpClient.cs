@@ -50,8 +50,8 @@ namespace DraraTo.VersionManager
 
             try
             {
-                httpReqVerFile.GetResponse();
-                httpReqDownFile.GetResponse();
+                httpReqVerFile.GetResponse().Close();
+                httpReqDownFile.GetResponse().Close();
              }
             catch(Exception e)
             {

@@ -27,7 +27,7 @@ namespace DraraTo.VersionManager
 			/*
 			 * 获取Zip文件的大小
 			 */ 
-			long zipFileSize = s.Length;
+			long zipFileSize = new FileInfo(zipFileName).Length;
 			long curentReadedSize = 0;
 
 
