@@ -974,7 +974,7 @@ namespace DraraTo.PV.Data {
                 
                 char[] ASCIIChars = null;
 
-                ASCIIChars = System.Text.Encoding.ASCII.GetChars(bytes);
+                ASCIIChars = System.Text.Encoding.UTF8.GetChars(bytes);
 
                 string str = new string(ASCIIChars, 0, ASCIIChars.Length);
 
@@ -996,7 +996,7 @@ namespace DraraTo.PV.Data {
 
             try
             {
-                byte[] bytes = System.Text.Encoding.Default.GetBytes(str);
+                byte[] bytes = System.Text.Encoding.UTF8.GetBytes(str);
                 System.IO.MemoryStream mstream = new System.IO.MemoryStream(bytes);
                 System.IO.BufferedStream bstream = new System.IO.BufferedStream(mstream);
 

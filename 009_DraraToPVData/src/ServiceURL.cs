@@ -53,9 +53,8 @@ namespace DraraTo.PV.Data
                 NodeEditing = (XmlElement) NodeRootEditing.SelectSingleNode("Vocabulary_Editing");
                 _editing_url = NodeEditing.InnerText;
                 XmlElement NodeManagement;
-                // Both URLs are read from the same Vocabulary_Editing element, so ManagementURL
-                // always equals EditingURL.
-                NodeManagement = (XmlElement) NodeRootEditing.SelectSingleNode("Vocabulary_Editing");
+                // The management URL comes from its own element.
+                NodeManagement = (XmlElement) NodeRootEditing.SelectSingleNode("Vocabulary_Management");
                 _management_url = NodeManagement.InnerText;
             }
             catch (Exception mye)

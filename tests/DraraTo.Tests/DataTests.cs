@@ -179,5 +179,14 @@ namespace DraraTo.Tests
 				Assert.Equal("Pear", ((RT)apple.RTs[0]).RelatedConceptLabel);
 			}
 		}
+	
+		[Fact]
+		public void SerializerKeepsNonAsciiTextBothWays()
+		{
+			var serializer = new DataSerializer();
+			var concept = Vocab.Concept("Café", 1);
+			var back = (Concept)serializer.Deserialize(serializer.Serialize(concept));
+			Assert.Equal("Café", ((Term)back.Terms[0]).Label);
+		}
 	}
 }
