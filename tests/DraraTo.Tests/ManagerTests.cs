@@ -95,5 +95,26 @@ namespace DraraTo.Tests
 				}
 			}
 		}
+	
+		[Fact]
+		public void TagMappingIsSavedAndUsedByTheNextImport()
+		{
+			using (var install = new TestInstall())
+			using (var importer = new DataImporter())
+			{
+				importer.Show();
+				Dialogs.Answer(() => Dialogs.Click(importer, "_btnOption"), f =>
+				{
+					Dialogs.Find<TextBox>(f, "_txtTerm").Text = "DESCRIPTOR";
+					Dialogs.Find<ComboBox>(f, "_cboTagSeparator").SelectedItem = "Tab";
+					Dialogs.Click(f, "_btnOK");
+				});
+				Assert.Contains("DESCRIPTOR", File.ReadAllText(install.Folder + "Import/FormateSetting.xml"));
+				var next = new TagMapper();
+				Assert.Equal("DESCRIPTOR", next.TagMap.Term);
+				Assert.Equal("Tab", next.TagMap.TagSeparator);
+				Assert.Equal("UF", next.TagMap.Synonym);
+			}
+		}
 	}
 }
