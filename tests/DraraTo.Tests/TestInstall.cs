@@ -38,18 +38,8 @@ namespace DraraTo.Tests
 			}
 			// The key is written as the programs read it (with its trailing separator): Mono keeps
 			// one cached key per spelling.
-			Register(Folder);
-		}
-
-		public static void Register(string folder)
-		{
 			using (RegistryKey key = Registry.LocalMachine.CreateSubKey(@"Software\DraraTo.PVAddin\"))
-				key.SetValue("location", folder);
-		}
-
-		public static void Unregister()
-		{
-			Registry.LocalMachine.DeleteSubKeyTree(@"Software\DraraTo.PVAddin", false);
+				key.SetValue("location", Folder);
 		}
 
 		static string FindBuildFolder()

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Threading;
 using DraraTo.VersionManager;
@@ -40,8 +41,15 @@ namespace DraraTo.Tests
 				if (File.Exists(path))
 				{
 					byte[] bytes = File.ReadAllBytes(path);
-					context.Response.ContentLength64 = bytes.Length;
-					context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+					int from = 0;
+					string range = context.Request.Headers["Range"];
+					if (range != null && range.StartsWith("bytes="))
+					{
+						from = int.Parse(range.Substring(6).TrimEnd('-'));
+						context.Response.StatusCode = 206;
+					}
+					context.Response.ContentLength64 = bytes.Length - from;
+					context.Response.OutputStream.Write(bytes, from, bytes.Length - from);
 				}
 				else
 					context.Response.StatusCode = 404;
@@ -96,17 +104,16 @@ namespace DraraTo.Tests
 				zip.Write(text, 0, text.Length);
 			}
 			byte[] whole = File.ReadAllBytes(served + "PVUpdate.zip");
-			File.WriteAllBytes(target + "PVUpdate.zip.jc!", new byte[0]);
-			{
-				var client = new HttpClient();
-				int last = -1; bool finished = false;
-				client.UpdateUI += e => last = e.CurrentRead;
-				client.ShowDownlodStatus += e => { finished = e.IsFinished; File.Move(e.SrcFileName, e.DescFileName); };
-				client.DownloadFile("http://127.0.0.1:8765/PVUpdate.zip", target + "PVUpdate.zip");
-				Assert.True(finished);
-				Assert.Equal(100, last);
-				Assert.Equal(whole, File.ReadAllBytes(target + "PVUpdate.zip"));
-			}
+			// A partial download left by an earlier run: the rest is asked for with a range.
+			File.WriteAllBytes(target + "PVUpdate.zip.jc!", whole.Take(100).ToArray());
+			var client = new HttpClient();
+			int last = -1; bool finished = false;
+			client.UpdateUI += e => last = e.CurrentRead;
+			client.ShowDownlodStatus += e => { finished = e.IsFinished; File.Move(e.SrcFileName, e.DescFileName); };
+			client.DownloadFile("http://127.0.0.1:8765/PVUpdate.zip", target + "PVUpdate.zip");
+			Assert.True(finished);
+			Assert.Equal(100, last);
+			Assert.Equal(whole, File.ReadAllBytes(target + "PVUpdate.zip"));
 			var unzip = new UnZipClass();
 			bool done = false;
 			unzip.ShowUnzipInfo += e => { if (e.IsFinished) done = true; else Assert.InRange(e.CurrentRead, 0, 100); };

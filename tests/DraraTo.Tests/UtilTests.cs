@@ -59,7 +59,7 @@ namespace DraraTo.Tests
 			{
 				form.Show();
 				Dialogs.Find<TextBox>(form, "_txtKey").Text = "NOT-A-KEY";
-				var shown = Dialogs.Answer(() => Dialogs.Find<Button>(form, "_btnOK").PerformClick());
+				var shown = Dialogs.Answer(() => Dialogs.Click(form, "_btnOK"));
 				Assert.Single(shown);
 				Assert.Contains("not valid", shown[0]);
 				Assert.False(File.Exists(install.Folder + "lcn.dat"));
