@@ -116,5 +116,86 @@ namespace DraraTo.Tests
 				Assert.Equal("UF", next.TagMap.Synonym);
 			}
 		}
+			[Fact]
+		public void EditRenamesAndColumnClickSortsWithArrow()
+		{
+			using (new TestInstall())
+			{
+				Vocab.Create("Birds");
+				Vocab.Create("Apes");
+				using (var manager = new VocabularyManger())
+				{
+					manager.Show();
+					Select(manager, "Birds");
+					Dialogs.Answer(() => Dialogs.Click(manager, "_btnEdit"), f =>
+					{
+						Assert.Equal("Birds", Dialogs.Find<TextBox>(f, "_txtName").Text);
+						Dialogs.Find<TextBox>(f, "_txtName").Text = "Fish";
+						Dialogs.Find<RadioButton>(f, "_rdoLongList").Checked = true;
+						Dialogs.Click(f, "_btnSave");
+					});
+					var saved = new LocalVocabularyManagement().FetchAllAvailableVocabularies().Cast<DraraTo.PV.Data.VocabularyProfile>().Single(p => p.Name == "Fish");
+					Assert.Equal(DraraTo.PV.Data.DataConstants.VT_LONG_LIST, saved.Type);
+
+					var list = List(manager);
+					var click = typeof(ListView).GetMethod("OnColumnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+					click.Invoke(list, new object[] { new ColumnClickEventArgs(0) });
+					Assert.Equal(new[] { "Apes", "Fish" }, Names(manager));
+					Assert.EndsWith("\u25B2", list.Columns[0].Text);
+					click.Invoke(list, new object[] { new ColumnClickEventArgs(0) });
+					Assert.Equal(new[] { "Fish", "Apes" }, Names(manager));
+					Assert.EndsWith("\u25BC", list.Columns[0].Text);
+					Assert.Equal(1, list.Columns.Cast<ColumnHeader>().Count(c => c.Text.EndsWith("\u25BC") || c.Text.EndsWith("\u25B2")));
+				}
+			}
+		}
+
+		static void RunAndClose(Form f, string file, string name = null)
+		{
+			Dialogs.Find<TextBox>(f, "_txtFileName").Text = file;
+			if (name != null) Dialogs.Find<TextBox>(f, "_txtName").Text = name;
+			Dialogs.Click(f, "_btnOK");
+			var status = Dialogs.Find<StatusBar>(f, "_statusBar").Controls.OfType<Label>().First();
+			for (int i = 0; i < 400 && status.Text != "Success" && status.Text != "Error"; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
+			System.Threading.Thread.Sleep(100);
+			Application.DoEvents();
+			Dialogs.Click(f, "_btnClose");
+		}
+
+		[Fact]
+		public void ExportWritesTaggedFileThatImportReadsBackAsNewVocabulary()
+		{
+			using (var install = new TestInstall())
+			{
+				var profile = Vocab.Create("Fruit");
+				var editing = new LocalVocabularyEditing();
+				var apple = Vocab.Concept("Apple", profile.RootConceptID, "Malus");
+				editing.AddConcept(profile.VocabularyID, apple);
+				editing.AddConcept(profile.VocabularyID, Vocab.Concept("Cox", apple.ConceptID));
+				string file = install.Folder + "fruit.txt";
+				using (var manager = new VocabularyManger())
+				{
+					manager.Show();
+					Select(manager, "Fruit");
+					var shown = Dialogs.Answer(() => Dialogs.Click(manager, "_btnExport"), f => RunAndClose(f, file));
+					Assert.Empty(shown);
+					Assert.Contains("UF:Malus", File.ReadAllLines(file));
+
+					shown = Dialogs.Answer(() => Dialogs.Click(manager, "_btnImport"), f => RunAndClose(f, file, "Fruit 2"));
+					Assert.Empty(shown);
+					Assert.Equal(new[] { "Fruit", "Fruit 2" }, Names(manager).OrderBy(n => n));
+				}
+				var copy = new LocalVocabularyManagement().FetchAllAvailableVocabularies().Cast<DraraTo.PV.Data.VocabularyProfile>().Single(p => p.Name == "Fruit 2");
+				var access = new LocalVocabularyAccess();
+				// The export starts at the root, which the import places under the new root.
+				var top = access.FetchChildBriefConcepts(copy.VocabularyID, copy.RootConceptID, 0, 10);
+				Assert.Equal("Fruit", Vocab.Labels(top));
+				var fruits = access.FetchChildBriefConcepts(copy.VocabularyID, ((DraraTo.PV.Data.BriefConcept)top[0]).ConceptID, 0, 10);
+				Assert.Equal("Apple", Vocab.Labels(fruits));
+				var copied = access.FetchConcept(copy.VocabularyID, ((DraraTo.PV.Data.BriefConcept)fruits[0]).ConceptID);
+				Assert.Equal(new[] { "Apple", "Malus" }, copied.Terms.Cast<DraraTo.PV.Data.Term>().Select(t => t.Label));
+				Assert.Equal("Cox", Vocab.Labels(access.FetchChildBriefConcepts(copy.VocabularyID, copied.ConceptID, 0, 10)));
+			}
+		}
 	}
 }

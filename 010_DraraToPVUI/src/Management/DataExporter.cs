@@ -307,7 +307,8 @@ namespace DraraTo.PV.UI.Management {
 		int currentValue = 0;
 		private void _showProgress() {
 			while (isEnd == false) {
-				_progressBar.Value = currentValue;
+				// Set on the window's own thread: Mono crashes when a control is repainted from another one.
+				_progressBar.Invoke((MethodInvoker)delegate { _progressBar.Value = currentValue; });
 				currentValue++;
 				// Wrapping at 100 keeps the value in 0..99, so the bar cycles without ever showing
 				// completion.

@@ -537,7 +537,8 @@ namespace DraraTo.PV.UI.Management
 			// last one stopped.
 			while(!isEnd)
 			{
-				_progressBar.Value = currentValue;
+				// Set on the window's own thread: Mono crashes when a control is repainted from another one.
+				_progressBar.Invoke((MethodInvoker)delegate { _progressBar.Value = currentValue; });
 				currentValue++;
 				if(currentValue==100) currentValue = 0;
 			}
