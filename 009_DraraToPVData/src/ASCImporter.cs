@@ -953,6 +953,41 @@ namespace DraraTo.PV.Data {
         public DataSerializer()
         {
             _formatter.FilterLevel = System.Runtime.Serialization.Formatters.TypeFilterLevel.Low;
+            System.Runtime.Serialization.SurrogateSelector selector = new System.Runtime.Serialization.SurrogateSelector();
+            selector.AddSurrogate(typeof(VocabularyProfile), new System.Runtime.Serialization.StreamingContext(System.Runtime.Serialization.StreamingContextStates.All), new VocabularyProfileSurrogate());
+            _formatter.SurrogateSelector = selector;
+        }
+
+        /// <summary>
+        /// Mono's SoapFormatter writes a DateTime but cannot read it back, so a profile travels
+        /// with its date as ticks.
+        /// </summary>
+        private class VocabularyProfileSurrogate : System.Runtime.Serialization.ISerializationSurrogate
+        {
+            public void GetObjectData(object obj, System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            {
+                VocabularyProfile profile = (VocabularyProfile)obj;
+                info.AddValue("VocabularyID", profile.VocabularyID);
+                info.AddValue("Name", profile.Name);
+                info.AddValue("Note", profile.Note);
+                info.AddValue("RootConceptID", profile.RootConceptID);
+                info.AddValue("Type", profile.Type);
+                info.AddValue("LastDate", profile.LastDate.Ticks);
+                info.AddValue("AllowDuplicateTerm", profile.AllowDuplicateTerm);
+            }
+
+            public object SetObjectData(object obj, System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context, System.Runtime.Serialization.ISurrogateSelector selector)
+            {
+                VocabularyProfile profile = (VocabularyProfile)obj;
+                profile.VocabularyID = info.GetInt32("VocabularyID");
+                profile.Name = info.GetString("Name");
+                profile.Note = info.GetString("Note");
+                profile.RootConceptID = info.GetInt32("RootConceptID");
+                profile.Type = info.GetInt32("Type");
+                profile.LastDate = new DateTime(info.GetInt64("LastDate"));
+                profile.AllowDuplicateTerm = info.GetBoolean("AllowDuplicateTerm");
+                return profile;
+            }
         }
 
 
