@@ -250,7 +250,8 @@ namespace DraraTo.PV.UI {
 				{ 
 					DataRow row = _rtTable.Rows[i];
 
-					// Rows carrying the "empty error" column error are left out of the list. The
+					row.SetColumnError("RelatedConceptLabel", row["RelatedConceptLabel"].ToString().Trim().Length == 0 ? UIConstants.COLUMN_EMPTY_ERROR : "");
+					// Blank rows, marked with the "empty error" column error, are left out of the list. The
 					// same rule in _getExceptionRowIndex keeps list positions and error source
 					// indexes matched to the same rows.
 					if(row.GetColumnError("RelatedConceptLabel") == "empty error")

@@ -210,7 +210,8 @@ namespace DraraTo.PV.UI
 				{
 					DataRow row = _synonymTable.Rows[i];
 
-					// check if the row is empty or has an error
+					// A blank row is marked empty and left out.
+					row.SetColumnError("Label", row["Label"].ToString().Trim().Length == 0 ? UIConstants.COLUMN_EMPTY_ERROR : "");
 					if (row.GetColumnError("Label") == UIConstants.COLUMN_EMPTY_ERROR)
 					{
 						continue;

@@ -201,7 +201,8 @@ namespace DraraTo.PV.UI
 				{
 					DataRow  dr = (DataRow)_urlTable.Rows[i];
 					
-					// Rows whose address carries the "empty error" column error are left out, so
+					dr.SetColumnError("URL Address", dr["URL Address"].ToString().Trim().Length == 0 ? UIConstants.COLUMN_EMPTY_ERROR : "");
+					// Rows with a blank address, marked with the "empty error" column error, are left out, so
 					// list positions can differ from table row positions; _getExceptionRowIndex
 					// undoes that shift.
 					if(dr.GetColumnError("URL Address") == "empty error")

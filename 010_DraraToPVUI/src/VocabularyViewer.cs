@@ -291,8 +291,8 @@ namespace DraraTo.PV.UI
 		/// <returns></returns>
 		public int searchConcept(string sTerm)
 		{
-			// Index 1 is the Alphabet tab only for a Type 0 vocabulary, where Tree comes first.
-			_tabCtrlVocabularyView.SelectedIndex = 1;
+			// The Alphabet tab is the second of a Type 0 vocabulary and the only one of a long list.
+			_tabCtrlVocabularyView.SelectedTab = _tabPgAlphabetView;
 			return _vocabularyAlphabetView.searchConcept(sTerm);
 		}
 
