@@ -243,7 +243,11 @@ namespace DraraTo.PV.UI
 			// Removing every tab page first lets the set of pages change with the vocabulary type.
 			// Type 0 gets Tree, Alphabet and, unless browsing, Category; other types get Alphabet
 			// only.
+			// Removing the pages raises no tab change: its handler would move the focus into a page
+			// being removed, which Mono fails on.
+			_tabCtrlVocabularyView.SelectedIndexChanged -= new EventHandler(_tabCtrlVocabularyView_SelectedIndexChanged);
 			_tabCtrlVocabularyView.Controls.Clear();
+			_tabCtrlVocabularyView.SelectedIndexChanged += new EventHandler(_tabCtrlVocabularyView_SelectedIndexChanged);
 
 			if (currentVocabulary.Type == 0) //media
 			{

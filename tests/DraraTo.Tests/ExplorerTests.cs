@@ -300,5 +300,174 @@ namespace DraraTo.Tests
 				}
 			}
 		}
+
+		static string[] Vocabularies(Control explorer)
+		{
+			return In<ComboBox>(explorer, "_cboVocabulary").Items.Cast<VocabularyProfile>().Select(p => p.Name).ToArray();
+		}
+
+		[Fact]
+		public void OptionsAreSavedAndAppliedToPagingSeparatorAndAutoSearch()
+		{
+			using (var install = new TestInstall())
+			{
+				Fruit();
+				using (var explorer = Open(false))
+				{
+					Dialogs.Answer(() => Dialogs.Click(explorer, "_btnOption"), f =>
+					{
+						In<CheckBox>(f, "_chkIsShowEditButton").Checked = true;
+						In<TextBox>(f, "_txtPageNumber").Text = "2";
+						In<ComboBox>(f, "_cboSeparator").Text = "New Line";
+						In<RadioButton>(f, "_rdoYes").Checked = true;
+						In<CheckBox>(f, "_chkIsShowWebSearch").Checked = false;
+						Dialogs.Click(f, "_btnOK");
+					});
+					Assert.Contains("New Line", System.IO.File.ReadAllText(install.Folder + "options/Options.xml"));
+					Assert.Equal(40, In<Panel>(explorer, "_pnlOperation").Height);
+					Assert.Equal(0, In<Panel>(explorer, "_pnlWebSearch").Height);
+
+					Tab(explorer, 1);
+					var view = In<Control>(explorer, "_vocabularyAlphabetView");
+					Assert.Equal(new[] { "3D fruit", "Apple" }, Items(view));
+					var pages = In<Panel>(In<Control>(view, "_pageLinkPane"), "panel1").Controls.OfType<ComboBox>().Single();
+					Assert.Equal(3, pages.Items.Count);
+					pages.SelectedIndex = 2;
+					Application.DoEvents();
+					Assert.Equal(new[] { "Fruit", "Pear" }, Items(view));
+				}
+				using (var next = new VocabularyExplorer())
+				{
+					TermSelectEventArgs selected = null;
+					next.TermSelect += (s, e) => selected = e;
+					next.BeforeTerm = "Banana";
+					next.Show();
+					Application.DoEvents();
+					var view = In<Control>(next, "_vocabularyAlphabetView");
+					Assert.Equal(new[] { "Banana" }, Items(view));
+					In<ListView>(view, "_vocabularyList", "_lsvVocabulary").Items[0].Checked = true;
+					Dialogs.Click(next, "_btnSelect");
+					Assert.Equal("New Line", selected.TermSeparator);
+				}
+			}
+		}
+
+		[Fact]
+		public void WebSearchBuildsQueryFromTermAndChosenSiteManagedInEngines()
+		{
+			using (var install = new TestInstall())
+			{
+				Fruit();
+				// The "site" is a program at the path the query makes, so starting it shows the URL.
+				string site = install.Folder + "web/";
+				System.IO.Directory.CreateDirectory(site);
+				string query = site + "q=(Apple OR Malus OR Pear) AND Fruit";
+				System.IO.File.WriteAllText(query, "#!/bin/sh\ntouch '" + install.Folder + "opened'\n");
+				System.Diagnostics.Process.Start("chmod", "+x '" + query + "'").WaitForExit();
+				using (var explorer = Open())
+				{
+					Select(explorer, "Apple");
+					Assert.Equal("Apple", In<TextBox>(explorer, "_txtSearch").Text);
+					// Sites are managed from the Options dialog.
+					Dialogs.Answer(() => Dialogs.Click(explorer, "_btnOption"), options =>
+					{
+						if (!(options is OptionsDialog)) return;
+						Dialogs.Answer(() => Dialogs.Click(options, "_btnEditEngine"), manager =>
+						{
+							if (!(manager is SearchEngineManager)) return;
+							Dialogs.Answer(() => Dialogs.Click(manager, "_btnCreate"), editer =>
+							{
+								In<TextBox>(editer, "_txtSite").Text = "Local";
+								In<TextBox>(editer, "_txtUrl").Text = site + "q=";
+								Dialogs.Click(editer, "_btnOK");
+							});
+							manager.Close();
+						});
+						options.Close();
+					});
+					Assert.Contains("Local", System.IO.File.ReadAllText(install.Folder + "options/Engines.xml"));
+					var engines = In<ComboBox>(explorer, "_cboEngines");
+					Assert.Equal(new[] { "Google", "Yahoo", "MSN", "Alta Vista", "Local" }, engines.Items.Cast<object>().Select(o => o.ToString()));
+					engines.SelectedIndex = 4;
+					foreach (string box in new[] { "_chkUF", "_chkRT", "_chkBT" })
+						In<CheckBox>(explorer, "_pnlWebSearch", box).Checked = true;
+					var shown = Dialogs.Answer(() => Dialogs.Click(explorer, "_btnSearchInternet"));
+					Assert.Empty(shown);
+					for (int i = 0; i < 40 && !System.IO.File.Exists(install.Folder + "opened"); i++) System.Threading.Thread.Sleep(50);
+					Assert.True(System.IO.File.Exists(install.Folder + "opened"));
+				}
+			}
+		}
+
+		[Fact]
+		public void ExplorerFollowsVocabulariesCreatedRenamedAndDeletedInTheManager()
+		{
+			using (new TestInstall())
+			{
+				Fruit();
+				using (var explorer = Open())
+				{
+					Action<Action<Form>> manage = work => Dialogs.Answer(() => Dialogs.Click(explorer, "_btnWebSearch"), manager =>
+					{
+						if (!(manager is DraraTo.PV.UI.Management.VocabularyManger)) return;
+						work(manager);
+						manager.Close();
+					});
+					Action<Form, string, string> edit = (manager, button, name) => Dialogs.Answer(() => Dialogs.Click(manager, button), editor =>
+					{
+						In<TextBox>(editor, "_txtName").Text = name;
+						Dialogs.Click(editor, "_btnSave");
+					});
+					Action<Form, string> select = (manager, name) =>
+					{
+						foreach (ListViewItem item in In<ListView>(manager, "_lsvVocabulary").Items)
+							item.Selected = item.Text == name;
+					};
+					manage(manager => edit(manager, "_btnCreate", "Herbs"));
+					Assert.Equal(new[] { "Fruit", "Herbs" }, Vocabularies(explorer));
+					Assert.Equal("Herbs", In<ComboBox>(explorer, "_cboVocabulary").Text);
+					Assert.Equal("Herbs", In<TreeView>(explorer, "_treVocabulary").Nodes[0].Text);
+
+					manage(manager =>
+					{
+						select(manager, "Fruit");
+						edit(manager, "_btnEdit", "Fruits");
+						select(manager, "Herbs");
+						Dialogs.Answer(() => Dialogs.Click(manager, "_btnDelete"));
+					});
+					Assert.Equal(new[] { "Fruits" }, Vocabularies(explorer));
+					Assert.Equal("Fruits", In<TreeView>(explorer, "_treVocabulary").Nodes[0].Text);
+				}
+			}
+		}
+
+		[Fact]
+		public void ClosingRemembersSearchesTabsAndVocabularyForTheNextExplorer()
+		{
+			using (new TestInstall())
+			{
+				Fruit();
+				Vocab.Create("Colours", DataConstants.VT_LONG_LIST);
+				using (var explorer = Open())
+				{
+					Search(explorer, "apple");
+					Tab(explorer, 2);
+					// A click on the combo box makes it the active control before the choice.
+					explorer.ActiveControl = In<ComboBox>(explorer, "_cboVocabulary");
+					In<ComboBox>(explorer, "_cboVocabulary").SelectedIndex = 1;
+					Application.DoEvents();
+					explorer.Close();
+				}
+				using (var next = Open())
+				{
+					Assert.Equal("Colours", In<ComboBox>(next, "_cboVocabulary").Text);
+					Assert.Equal(new[] { "apple" }, In<ComboBox>(next, "_cboSearch").Items.Cast<string>());
+					next.ActiveControl = In<ComboBox>(next, "_cboVocabulary");
+					In<ComboBox>(next, "_cboVocabulary").SelectedIndex = 0;
+					Application.DoEvents();
+					Assert.Equal(2, In<TabControl>(next, "_tabCtrlVocabularyView").SelectedIndex);
+				}
+			}
+		}
 	}
 }
