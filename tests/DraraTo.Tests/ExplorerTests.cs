@@ -469,5 +469,36 @@ namespace DraraTo.Tests
 				}
 			}
 		}
+
+		[Fact]
+		public void HelpOpensThePageShippedInTheInstallFolder()
+		{
+			using (var install = new TestInstall())
+			{
+				Fruit();
+				System.IO.Directory.CreateDirectory(install.Folder + "help");
+				System.IO.File.Copy(System.IO.Path.Combine(TestInstall.BuildFolder, "help", "index.html"), install.Folder + "help/index.html");
+				// Mono starts "file://<page>" as a path under the working folder: a program put
+				// there shows which page would open.
+				string opener = System.IO.Path.GetFullPath("file:" + install.Folder + "help/index.html");
+				System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(opener));
+				System.IO.File.WriteAllText(opener, "#!/bin/sh\ntouch '" + install.Folder + "opened'\n");
+				System.Diagnostics.Process.Start("chmod", "+x '" + opener + "'").WaitForExit();
+				try
+				{
+					using (var explorer = Open())
+					{
+						var shown = Dialogs.Answer(() => Dialogs.Click(explorer, "btnHelp"));
+						Assert.Empty(shown);
+						for (int i = 0; i < 40 && !System.IO.File.Exists(install.Folder + "opened"); i++) System.Threading.Thread.Sleep(50);
+						Assert.True(System.IO.File.Exists(install.Folder + "opened"));
+					}
+				}
+				finally
+				{
+					System.IO.Directory.Delete(System.IO.Path.GetFullPath("file:"), true);
+				}
+			}
+		}
 	}
 }
