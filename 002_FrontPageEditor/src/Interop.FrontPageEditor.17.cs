@@ -13,7 +13,7 @@ namespace FrontPageEditor {
         /// end up here. Changing this id would break that default lookup.
         /// </summary>
         [System.Runtime.InteropServices.DispId(0)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         public virtual extern object item([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object pvarIndex);
         
@@ -23,7 +23,7 @@ namespace FrontPageEditor {
         /// ref rather than null.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1103)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int setTimeout([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string expression, [System.Runtime.InteropServices.In()] int msec, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object language);
         
         /// <summary>
@@ -31,7 +31,7 @@ namespace FrontPageEditor {
         /// instead.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1104)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void clearTimeout([System.Runtime.InteropServices.In()] int timerID);
         
         /// <summary>
@@ -39,11 +39,11 @@ namespace FrontPageEditor {
         /// then sent as the BSTR.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1105)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void alert([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.DefaultParameterValue("")] string message);
         
         [System.Runtime.InteropServices.DispId(1110)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool confirm([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.DefaultParameterValue("")] string message);
         
         /// <summary>
@@ -52,12 +52,12 @@ namespace FrontPageEditor {
         /// null BSTR.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1111)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         public virtual extern object prompt([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.DefaultParameterValue("")] string message, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.DefaultParameterValue("undefined")] string defstr);
         
         [System.Runtime.InteropServices.DispId(3)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void close();
         
         /// <summary>
@@ -66,11 +66,11 @@ namespace FrontPageEditor {
         /// </summary>
         [System.Runtime.InteropServices.DispId(13)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern IHTMLWindow2 open([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.DefaultParameterValue("")] string URL, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.DefaultParameterValue("")] string name, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.DefaultParameterValue("")] string features, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(false)] bool replace);
         
         [System.Runtime.InteropServices.DispId(25)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void navigate([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string URL);
         
         /// <summary>
@@ -78,7 +78,7 @@ namespace FrontPageEditor {
         /// System.Reflection.Missing.Value passed by ref. The result is a VARIANT and may be null.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1154)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         public virtual extern object showModalDialog([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string dialog, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object varArgIn, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object varOptions);
         
@@ -87,19 +87,19 @@ namespace FrontPageEditor {
         /// declared, or the call frame will no longer match.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1155)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void showHelp([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string helpURL, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object helpArg, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.DefaultParameterValue("")] string features);
         
         [System.Runtime.InteropServices.DispId(1158)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void focus();
         
         [System.Runtime.InteropServices.DispId(1159)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void blur();
         
         [System.Runtime.InteropServices.DispId(1160)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void scroll([System.Runtime.InteropServices.In()] int x, [System.Runtime.InteropServices.In()] int y);
         
         /// <summary>
@@ -107,11 +107,11 @@ namespace FrontPageEditor {
         /// in setTimeout.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1162)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int setInterval([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string expression, [System.Runtime.InteropServices.In()] int msec, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object language);
         
         [System.Runtime.InteropServices.DispId(1163)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void clearInterval([System.Runtime.InteropServices.In()] int timerID);
         
         /// <summary>
@@ -119,7 +119,7 @@ namespace FrontPageEditor {
         /// VARIANT, which may be null.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1165)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         public virtual extern object execScript([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string code, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.DefaultParameterValue("JScript")] string language);
         
@@ -128,7 +128,7 @@ namespace FrontPageEditor {
         /// name is what dispatches to the window's string form.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1166)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string toString();
         
@@ -137,11 +137,11 @@ namespace FrontPageEditor {
         /// swapping the ids would silently swap their behaviour.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1167)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void scrollBy([System.Runtime.InteropServices.In()] int x, [System.Runtime.InteropServices.In()] int y);
         
         [System.Runtime.InteropServices.DispId(1168)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void scrollTo([System.Runtime.InteropServices.In()] int x, [System.Runtime.InteropServices.In()] int y);
         
         /// <summary>
@@ -149,19 +149,19 @@ namespace FrontPageEditor {
         /// Keep each id with its own method rather than renumbering them in sequence.
         /// </summary>
         [System.Runtime.InteropServices.DispId(6)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void moveTo([System.Runtime.InteropServices.In()] int x, [System.Runtime.InteropServices.In()] int y);
         
         [System.Runtime.InteropServices.DispId(7)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void moveBy([System.Runtime.InteropServices.In()] int x, [System.Runtime.InteropServices.In()] int y);
         
         [System.Runtime.InteropServices.DispId(9)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void resizeTo([System.Runtime.InteropServices.In()] int x, [System.Runtime.InteropServices.In()] int y);
         
         [System.Runtime.InteropServices.DispId(8)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void resizeBy([System.Runtime.InteropServices.In()] int x, [System.Runtime.InteropServices.In()] int y);
     }
     [System.Runtime.InteropServices.ComImport()]
@@ -176,7 +176,7 @@ namespace FrontPageEditor {
         /// Default dispatch member, tied to DefaultMember("item") exactly as on the window class.
         /// </summary>
         [System.Runtime.InteropServices.DispId(0)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         public virtual extern object item([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object pvarIndex);
         
@@ -185,44 +185,44 @@ namespace FrontPageEditor {
         /// System.Reflection.Missing.Value by ref.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1103)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int setTimeout([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string expression, [System.Runtime.InteropServices.In()] int msec, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object language);
         
         [System.Runtime.InteropServices.DispId(1104)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void clearTimeout([System.Runtime.InteropServices.In()] int timerID);
         
         [System.Runtime.InteropServices.DispId(1105)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void alert([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.DefaultParameterValue("")] string message);
         
         [System.Runtime.InteropServices.DispId(1110)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool confirm([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.DefaultParameterValue("")] string message);
         
         [System.Runtime.InteropServices.DispId(1111)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         public virtual extern object prompt([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.DefaultParameterValue("")] string message, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.DefaultParameterValue("undefined")] string defstr);
         
         [System.Runtime.InteropServices.DispId(3)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void close();
         
         [System.Runtime.InteropServices.DispId(13)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern IHTMLWindow2 open([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.DefaultParameterValue("")] string URL, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.DefaultParameterValue("")] string name, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.DefaultParameterValue("")] string features, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(false)] bool replace);
         
         [System.Runtime.InteropServices.DispId(25)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void navigate([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string URL);
         
         /// <summary>
         /// Omit the optional ref VARIANTs with System.Reflection.Missing.Value.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1154)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         public virtual extern object showModalDialog([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string dialog, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object varArgIn, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object varOptions);
         
@@ -230,67 +230,67 @@ namespace FrontPageEditor {
         /// helpArg is by value here, matching the window class.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1155)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void showHelp([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string helpURL, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object helpArg, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.DefaultParameterValue("")] string features);
         
         [System.Runtime.InteropServices.DispId(1158)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void focus();
         
         [System.Runtime.InteropServices.DispId(1159)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void blur();
         
         [System.Runtime.InteropServices.DispId(1160)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void scroll([System.Runtime.InteropServices.In()] int x, [System.Runtime.InteropServices.In()] int y);
         
         [System.Runtime.InteropServices.DispId(1162)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int setInterval([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string expression, [System.Runtime.InteropServices.In()] int msec, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object language);
         
         [System.Runtime.InteropServices.DispId(1163)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void clearInterval([System.Runtime.InteropServices.In()] int timerID);
         
         /// <summary>
         /// The language defaults to "JScript". The result is a VARIANT and may be null.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1165)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         public virtual extern object execScript([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string code, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.DefaultParameterValue("JScript")] string language);
         
         [System.Runtime.InteropServices.DispId(1166)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string toString();
         
         [System.Runtime.InteropServices.DispId(1167)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void scrollBy([System.Runtime.InteropServices.In()] int x, [System.Runtime.InteropServices.In()] int y);
         
         [System.Runtime.InteropServices.DispId(1168)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void scrollTo([System.Runtime.InteropServices.In()] int x, [System.Runtime.InteropServices.In()] int y);
         
         [System.Runtime.InteropServices.DispId(6)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void moveTo([System.Runtime.InteropServices.In()] int x, [System.Runtime.InteropServices.In()] int y);
         
         [System.Runtime.InteropServices.DispId(7)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void moveBy([System.Runtime.InteropServices.In()] int x, [System.Runtime.InteropServices.In()] int y);
         
         /// <summary>
         /// resizeTo keeps DispId 9 and resizeBy keeps 8, the same as on the window class.
         /// </summary>
         [System.Runtime.InteropServices.DispId(9)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void resizeTo([System.Runtime.InteropServices.In()] int x, [System.Runtime.InteropServices.In()] int y);
         
         [System.Runtime.InteropServices.DispId(8)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void resizeBy([System.Runtime.InteropServices.In()] int x, [System.Runtime.InteropServices.In()] int y);
     }
     /// <summary>
@@ -353,7 +353,7 @@ namespace FrontPageEditor {
         /// </summary>
         [System.Runtime.InteropServices.DispId(-2147418102)]
         [System.Runtime.InteropServices.PreserveSig()]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool onhelp();
         
         /// <summary>
@@ -362,17 +362,17 @@ namespace FrontPageEditor {
         /// </summary>
         [System.Runtime.InteropServices.DispId(-600)]
         [System.Runtime.InteropServices.PreserveSig()]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool onclick();
         
         [System.Runtime.InteropServices.DispId(-601)]
         [System.Runtime.InteropServices.PreserveSig()]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool ondblclick();
         
         [System.Runtime.InteropServices.DispId(-603)]
         [System.Runtime.InteropServices.PreserveSig()]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool onkeypress();
         
         /// <summary>
@@ -381,37 +381,37 @@ namespace FrontPageEditor {
         /// </summary>
         [System.Runtime.InteropServices.DispId(-602)]
         [System.Runtime.InteropServices.PreserveSig()]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void onkeydown();
         
         [System.Runtime.InteropServices.DispId(-604)]
         [System.Runtime.InteropServices.PreserveSig()]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void onkeyup();
         
         [System.Runtime.InteropServices.DispId(-2147418103)]
         [System.Runtime.InteropServices.PreserveSig()]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void onmouseout();
         
         [System.Runtime.InteropServices.DispId(-2147418104)]
         [System.Runtime.InteropServices.PreserveSig()]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void onmouseover();
         
         [System.Runtime.InteropServices.DispId(-606)]
         [System.Runtime.InteropServices.PreserveSig()]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void onmousemove();
         
         [System.Runtime.InteropServices.DispId(-605)]
         [System.Runtime.InteropServices.PreserveSig()]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void onmousedown();
         
         [System.Runtime.InteropServices.DispId(-607)]
         [System.Runtime.InteropServices.PreserveSig()]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void onmouseup();
         
         /// <summary>
@@ -420,17 +420,17 @@ namespace FrontPageEditor {
         /// </summary>
         [System.Runtime.InteropServices.DispId(-2147418100)]
         [System.Runtime.InteropServices.PreserveSig()]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool onselectstart();
         
         [System.Runtime.InteropServices.DispId(-2147418095)]
         [System.Runtime.InteropServices.PreserveSig()]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void onfilterchange();
         
         [System.Runtime.InteropServices.DispId(-2147418101)]
         [System.Runtime.InteropServices.PreserveSig()]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool ondragstart();
         
         /// <summary>
@@ -439,42 +439,42 @@ namespace FrontPageEditor {
         /// </summary>
         [System.Runtime.InteropServices.DispId(-2147418108)]
         [System.Runtime.InteropServices.PreserveSig()]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool onbeforeupdate();
         
         [System.Runtime.InteropServices.DispId(-2147418107)]
         [System.Runtime.InteropServices.PreserveSig()]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void onafterupdate();
         
         [System.Runtime.InteropServices.DispId(-2147418099)]
         [System.Runtime.InteropServices.PreserveSig()]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool onerrorupdate();
         
         [System.Runtime.InteropServices.DispId(-2147418106)]
         [System.Runtime.InteropServices.PreserveSig()]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool onrowexit();
         
         [System.Runtime.InteropServices.DispId(-2147418105)]
         [System.Runtime.InteropServices.PreserveSig()]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void onrowenter();
         
         [System.Runtime.InteropServices.DispId(-2147418098)]
         [System.Runtime.InteropServices.PreserveSig()]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ondatasetchanged();
         
         [System.Runtime.InteropServices.DispId(-2147418097)]
         [System.Runtime.InteropServices.PreserveSig()]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ondataavailable();
         
         [System.Runtime.InteropServices.DispId(-2147418096)]
         [System.Runtime.InteropServices.PreserveSig()]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ondatasetcomplete();
         
         /// <summary>
@@ -483,12 +483,12 @@ namespace FrontPageEditor {
         /// </summary>
         [System.Runtime.InteropServices.DispId(-2147418111)]
         [System.Runtime.InteropServices.PreserveSig()]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void onfocus();
         
         [System.Runtime.InteropServices.DispId(-2147418112)]
         [System.Runtime.InteropServices.PreserveSig()]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void onblur();
     }
     
@@ -497,7 +497,6 @@ namespace FrontPageEditor {
     /// Its void signature mirrors HTMLAnchorEvents.onafterupdate.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
     public delegate void HTMLAnchorEvents_onafterupdateEventHandler();
     
     /// <summary>
@@ -505,6 +504,5 @@ namespace FrontPageEditor {
     /// handler's result for that event.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
     public delegate bool HTMLAnchorEvents_onbeforeupdateEventHandler();
 }

@@ -168,15 +168,12 @@ public interface HTMLControlElementEvents {
 /// `ComVisibleAttribute(false)` keeps these delegates out of what COM sees, so they are used only
 /// on the managed side.
 /// </summary>
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate void HTMLControlElementEvents_onafterupdateEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate bool HTMLControlElementEvents_onbeforeupdateEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate void HTMLControlElementEvents_onblurEventHandler();
 
@@ -184,39 +181,30 @@ public delegate void HTMLControlElementEvents_onblurEventHandler();
 /// Returns `bool` because `onclick` (-600) on the element interface returns `bool`. A handler
 /// attached here supplies the value passed back to the event source.
 /// </summary>
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate bool HTMLControlElementEvents_onclickEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate void HTMLControlElementEvents_ondataavailableEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate void HTMLControlElementEvents_ondatasetchangedEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate void HTMLControlElementEvents_ondatasetcompleteEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate bool HTMLControlElementEvents_ondblclickEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate bool HTMLControlElementEvents_ondragstartEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate bool HTMLControlElementEvents_onerrorupdateEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate void HTMLControlElementEvents_onfilterchangeEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate void HTMLControlElementEvents_onfocusEventHandler();
 
@@ -224,39 +212,30 @@ public delegate void HTMLControlElementEvents_onfocusEventHandler();
 /// Matches `onhelp` (-2147418102), which returns `bool`. Changing this to `void` would no longer
 /// match the interface member it mirrors.
 /// </summary>
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate bool HTMLControlElementEvents_onhelpEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate void HTMLControlElementEvents_onkeydownEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate bool HTMLControlElementEvents_onkeypressEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate void HTMLControlElementEvents_onkeyupEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate void HTMLControlElementEvents_onmousedownEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate void HTMLControlElementEvents_onmousemoveEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate void HTMLControlElementEvents_onmouseoutEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate void HTMLControlElementEvents_onmouseoverEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate void HTMLControlElementEvents_onmouseupEventHandler();
 
@@ -264,19 +243,15 @@ public delegate void HTMLControlElementEvents_onmouseupEventHandler();
 /// Mirrors `onresize` with ID 1016, the only element event with a positive ID. There is no
 /// document-level counterpart in the document event interface.
 /// </summary>
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate void HTMLControlElementEvents_onresizeEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate void HTMLControlElementEvents_onrowenterEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate bool HTMLControlElementEvents_onrowexitEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate bool HTMLControlElementEvents_onselectstartEventHandler();
 
@@ -382,11 +357,9 @@ public interface HTMLDocumentEvents {
 /// member, with the same return type. A handler for a `bool` event must return a value on every
 /// path.
 /// </summary>
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate void HTMLDocumentEvents_onafterupdateEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate bool HTMLDocumentEvents_onbeforeupdateEventHandler();
 
@@ -394,55 +367,42 @@ public delegate bool HTMLDocumentEvents_onbeforeupdateEventHandler();
 /// Although the name matches the element `onclick` delegate, this is a separate type. A handler
 /// built for one cannot be assigned where the other is expected without wrapping it.
 /// </summary>
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate bool HTMLDocumentEvents_onclickEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate bool HTMLDocumentEvents_ondblclickEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate bool HTMLDocumentEvents_ondragstartEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate bool HTMLDocumentEvents_onerrorupdateEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate bool HTMLDocumentEvents_onhelpEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate void HTMLDocumentEvents_onkeydownEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate bool HTMLDocumentEvents_onkeypressEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate void HTMLDocumentEvents_onkeyupEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate void HTMLDocumentEvents_onmousedownEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate void HTMLDocumentEvents_onmousemoveEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate void HTMLDocumentEvents_onmouseoutEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate void HTMLDocumentEvents_onmouseoverEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate void HTMLDocumentEvents_onmouseupEventHandler();
 
@@ -450,19 +410,15 @@ public delegate void HTMLDocumentEvents_onmouseupEventHandler();
 /// Handler for the document-only `onreadystatechange` event. It returns `void`, in line with its
 /// interface member.
 /// </summary>
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate void HTMLDocumentEvents_onreadystatechangeEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate void HTMLDocumentEvents_onrowenterEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate bool HTMLDocumentEvents_onrowexitEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate bool HTMLDocumentEvents_onselectstartEventHandler();
 }

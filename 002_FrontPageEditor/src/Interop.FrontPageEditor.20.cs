@@ -10,19 +10,15 @@ namespace FrontPageEditor
     /// keeps it from being exported to COM. The managed side only uses it as a sink signature with
     /// no arguments. The same applies to the three delegates that follow.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void HTMLWindowEvents_onloadEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void HTMLWindowEvents_onresizeEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void HTMLWindowEvents_onscrollEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void HTMLWindowEvents_onunloadEventHandler();
     

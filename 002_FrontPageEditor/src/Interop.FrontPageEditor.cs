@@ -139,7 +139,6 @@ namespace FrontPageEditor
 
         public void Dispose()
         {
-            Finalize();
             GC.SuppressFinalize(this);
         }
     }

@@ -13,13 +13,4 @@ namespace FrontPageEditor
     public interface DispIHTMLControlElement : FPHTMLControlElement
     {
     }
-
-    /// <summary>
-    /// CoClass lets "new DispIHTMLStyleElement()" create an FPHTMLStyleElementClass, and
-    /// DefaultMember makes cssText the member a late-bound caller gets when it names no member.
-    /// </summary>
-    [ComImport, CoClass(typeof(FPHTMLStyleElementClass)), DefaultMember("cssText"), Guid("AE46495B-8B76-11D1-B3BD-0060977B463D")]
-    public interface DispIHTMLStyleElement : FPHTMLStyleElement
-    {
-    }
 }
