@@ -7,19 +7,15 @@ namespace FrontPage
     /// ref on SaveAsUI and Cancel; dropping ref would stop a handler's change from reaching the
     /// caller.
     /// </summary>
-    [TypeLibType(((short) (16)))]
     [ComVisible(false)]
     public delegate void _IApplicationEvents_OnBeforePageSaveEventHandler([In] [MarshalAs(UnmanagedType.Interface)] PageWindowEx pPage, [In] ref bool SaveAsUI, [In] ref bool Cancel);
 
-    [TypeLibType(((short) (16)))]
     [ComVisible(false)]
     public delegate void _IApplicationEvents_OnBeforePageWindowViewChangeEventHandler([In] [MarshalAs(UnmanagedType.Interface)] PageWindowEx pPage, [In] FpPageViewMode TargetView, [In] ref bool Cancel);
 
-    [TypeLibType(((short) (16)))]
     [ComVisible(false)]
     public delegate void _IApplicationEvents_OnBeforeWebWindowSubViewChangeEventHandler([In] [MarshalAs(UnmanagedType.Interface)] WebWindowEx pWebWindow, [In] FpWebSubView TargetSubView, [In] ref bool Cancel);
 
-    [TypeLibType(((short) (16)))]
     [ComVisible(false)]
     public delegate void _IApplicationEvents_OnBeforeWebWindowViewChangeEventHandler([In] [MarshalAs(UnmanagedType.Interface)] WebWindowEx pWebWindow, [In] FpWebViewModeEx TargetView, [In] ref bool Cancel);
 
@@ -124,27 +120,21 @@ namespace FrontPage
     /// TypeLibType 16 marks these as hidden from browsers; ComVisible(false) keeps the delegates
     /// out of any exported type library.
     /// </summary>
-    [TypeLibType(((short) (16)))]
     [ComVisible(false)]
     public delegate void _IPageWindowEvents_OnActivateEventHandler();
 
-    [TypeLibType(((short) (16)))]
     [ComVisible(false)]
     public delegate void _IPageWindowEvents_OnAfterSaveEventHandler([In] ref bool Success);
 
-    [TypeLibType(((short) (16)))]
     [ComVisible(false)]
     public delegate void _IPageWindowEvents_OnAfterViewChangeEventHandler();
 
-    [TypeLibType(((short) (16)))]
     [ComVisible(false)]
     public delegate void _IPageWindowEvents_OnBeforeSaveEventHandler([In] ref bool SaveAsUI, [In] ref bool Cancel);
 
-    [TypeLibType(((short) (16)))]
     [ComVisible(false)]
     public delegate void _IPageWindowEvents_OnBeforeViewChangeEventHandler([In] FpPageViewMode TargetView, [In] ref bool Cancel);
 
-    [TypeLibType(((short) (16)))]
     [ComVisible(false)]
     public delegate void _IPageWindowEvents_OnCloseEventHandler([In] ref bool Cancel);
 
@@ -185,15 +175,12 @@ namespace FrontPage
         void OnBeforeViewChange([In] FpPageViewMode TargetView, [In] ref bool Cancel);
     }
 
-    [TypeLibType(((short) (16)))]
     [ComVisible(false)]
     public delegate void _IWebEvents_OnAfterPublishEventHandler([In] ref bool Success);
 
-    [TypeLibType(((short) (16)))]
     [ComVisible(false)]
     public delegate void _IWebEvents_OnCloseEventHandler([In] ref bool pCancel);
 
-    [TypeLibType(((short) (16)))]
     [ComVisible(false)]
     public delegate void _IWebEvents_OnRecalculateHyperlinksEventHandler([In] ref bool Cancel);
 

@@ -28,13 +28,6 @@ namespace FrontPage
 
 
     /// <summary>
-    /// Close and hyperlink recalculation pass no arguments; handlers get no web or file object.
-    /// </summary>
-    public delegate void _IWebEvents_OnCloseEventHandler();
-    public delegate void _IWebEvents_OnWebFileCheckOutEventHandler(FrontPage.WebFile  WebFile);
-    public delegate void _IWebEvents_OnRecalculateHyperlinksEventHandler();
-    public delegate void _IWebEvents_OnAfterPublishEventHandler();
-    /// <summary>
     /// PerformPublish is passed by ref, so the handler sees the incoming value and any change it
     /// makes is returned to the caller.
     /// </summary>
@@ -484,19 +477,6 @@ namespace FrontPage
     }
 
 
-    public delegate void _IWebWindowEvents_OnAfterSubViewChangeEventHandler(FrontPage.WebWindow  WebWindow, FrontPage.WebView  OldView, FrontPage.WebView  NewView);
-    /// <summary>
-    /// Cancel is an out parameter, so every handler must assign it before returning, even when it
-    /// does not cancel.
-    /// </summary>
-    public delegate void _IWebWindowEvents_OnBeforeSubViewChangeEventHandler(FrontPage.WebWindow  WebWindow, FrontPage.WebView  OldView, FrontPage.WebView  NewView, out bool Cancel);
-    public delegate void _IWebWindowEvents_OnDeactivateEventHandler(FrontPage.WebWindow  WebWindow);
-    public delegate void _IWebWindowEvents_OnActivateEventHandler(FrontPage.WebWindow  WebWindow);
-    public delegate void _IWebWindowEvents_OnAfterViewChangeEventHandler(FrontPage.WebWindow  WebWindow, FrontPage.WebView  OldView, FrontPage.WebView  NewView);
-    /// <summary>
-    /// Cancel is out here too; a handler must always assign it.
-    /// </summary>
-    public delegate void _IWebWindowEvents_OnBeforeViewChangeEventHandler(FrontPage.WebWindow  WebWindow, FrontPage.WebView  OldView, FrontPage.WebView  NewView, out bool Cancel);
 
 
     // This class contains helpers to hook up events for IWebWindowEvents.
