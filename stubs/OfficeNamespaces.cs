@@ -1,9 +1,5 @@
-// Stand-in for the Office and VBA type libraries (not served by any registry): the namespaces that
-// the interop parts name in their using directives. They use no type from them.
-namespace Microsoft.Office.Core
-{
-}
-
+// Stand-in for the VBA type library (not served by any registry): the namespace that the interop
+// parts name in a using directive. They use no type from it.
 namespace Microsoft.Vbe.Interop
 {
 }

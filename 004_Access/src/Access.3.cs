@@ -361,7 +361,6 @@ namespace Access
 
         public void Dispose()
         {
-            this.Finalize();
             // Finalize has already run here, so the finalizer is suppressed to keep it from
             // running a second time.
             global::System.GC.SuppressFinalize(this);

@@ -53,7 +53,6 @@ namespace Access
 
         public void Dispose()
         {
-            this.Finalize();
             GC.SuppressFinalize(this);
         }
     }
@@ -253,7 +252,6 @@ namespace Access
 
         public void Dispose()
         {
-            this.Finalize();
             GC.SuppressFinalize(this);
         }
     }

@@ -489,7 +489,6 @@ namespace Access {
 		/// time.
 		/// </summary>
 		public void Dispose() {
-			this.Finalize();
 			GC.SuppressFinalize(this);
 		}
 	}   

@@ -306,7 +306,6 @@ namespace Access
         /// </summary>
         public void Dispose()
         {
-            Finalize();
             GC.SuppressFinalize(this);
         }
     }
@@ -825,7 +824,6 @@ namespace Access
         /// </summary>
         public void Dispose()
         {
-            Finalize();
             GC.SuppressFinalize(this);
         }
     }
@@ -869,7 +867,6 @@ namespace Access
 
         public void Dispose()
         {
-            Finalize();
             GC.SuppressFinalize(this);
         }
     }

@@ -86,7 +86,7 @@ namespace Access {
         [TypeLibFunc(64)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object _Evaluate([In, MarshalAs(UnmanagedType.BStr)] string bstrExpr, [In] params object[] ppsa);
+        public virtual extern object _Evaluate([In, MarshalAs(UnmanagedType.BStr)] string bstrExpr, [In] ref object[] ppsa);
         //
         // 摘要:
         //     Provides access to a property or method of the object.

@@ -77,7 +77,7 @@ namespace Access
         [TypeLibFunc(64)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object _Evaluate([MarshalAs(UnmanagedType.BStr),In] string bstrExpr, [In] params object[] ppsa);
+        public virtual extern object _Evaluate([MarshalAs(UnmanagedType.BStr),In] string bstrExpr, [In] ref object[] ppsa);
         
         /// <summary>
         /// Left is required and the rest are optional; arguments left out keep the current position

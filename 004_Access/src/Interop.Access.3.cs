@@ -252,7 +252,6 @@ namespace Access
 
 		public void Dispose()
 		{
-			Finalize();
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -620,7 +619,6 @@ namespace Access
 
         public void Dispose()
         {
-            this.Finalize();
             GC.SuppressFinalize((object)this);
         }
     }

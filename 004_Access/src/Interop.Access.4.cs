@@ -268,7 +268,7 @@ namespace Access
         /// The value assigned is what goes back to the COM caller.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void BeforeUpdate(out short Cancel);
+        void BeforeUpdate(ref short Cancel);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void AfterUpdate();
@@ -281,7 +281,7 @@ namespace Access
         /// it on every path, or the code will not compile.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void Exit(out short Cancel);
+        void Exit(ref short Cancel);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GotFocus();
@@ -297,7 +297,7 @@ namespace Access
         /// pass their values in and out by reference.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void DblClick(out short Cancel);
+        void DblClick(ref short Cancel);
         
         /// <summary>
         /// Button, Shift, X and Y are all marshalled in and out by reference. X and Y are floats,
@@ -353,7 +353,6 @@ namespace Access
     /// list and directions. Changing the delegate without the interface method, or the reverse,
     /// breaks event binding. ComVisible(false) keeps the delegate from being exposed to COM.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _BoundObjectFrameEvents_UpdatedEventHandler(
                 [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Code);
@@ -361,41 +360,33 @@ namespace Access
     /// <summary>
     /// The out Cancel on this delegate must stay in step with BeforeUpdate on the event interface.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _BoundObjectFrameEvents_BeforeUpdateEventHandler(out short Cancel);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _BoundObjectFrameEvents_AfterUpdateEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _BoundObjectFrameEvents_EnterEventHandler();
     
     /// <summary>
     /// The out Cancel here must stay in step with Exit on the event interface.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _BoundObjectFrameEvents_ExitEventHandler(out short Cancel);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _BoundObjectFrameEvents_GotFocusEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _BoundObjectFrameEvents_LostFocusEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _BoundObjectFrameEvents_ClickEventHandler();
     
     /// <summary>
     /// DblClick keeps an out Cancel here, matching its event interface method.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _BoundObjectFrameEvents_DblClickEventHandler(out short Cancel);
     
@@ -403,7 +394,6 @@ namespace Access
     /// The four by-reference parameters must keep the same types and order as MouseDown on
     /// _BoundObjectFrameEvents.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _BoundObjectFrameEvents_MouseDownEventHandler(
                 [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Button, 
@@ -411,7 +401,6 @@ namespace Access
                 [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float X, 
                 [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float Y);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _BoundObjectFrameEvents_MouseMoveEventHandler(
                 [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Button, 
@@ -419,7 +408,6 @@ namespace Access
                 [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float X, 
                 [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float Y);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _BoundObjectFrameEvents_MouseUpEventHandler(
                 [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Button, 
@@ -427,18 +415,15 @@ namespace Access
                 [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float X, 
                 [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float Y);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _BoundObjectFrameEvents_KeyDownEventHandler(
                 [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short KeyCode, 
                 [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Shift);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _BoundObjectFrameEvents_KeyPressEventHandler(
                 [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short KeyAscii);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _BoundObjectFrameEvents_KeyUpEventHandler(
                 [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short KeyCode, 
@@ -460,7 +445,7 @@ namespace Access
         void Click();
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void BeforeUpdate(out short Cancel);
+        void BeforeUpdate(ref short Cancel);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void AfterUpdate();
@@ -469,7 +454,7 @@ namespace Access
         void Enter();
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void Exit(out short Cancel);
+        void Exit(ref short Cancel);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GotFocus();
@@ -478,7 +463,7 @@ namespace Access
         void LostFocus();
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void DblClick(out short Cancel);
+        void DblClick(ref short Cancel);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void MouseDown(
@@ -520,31 +505,24 @@ namespace Access
     /// Each delegate mirrors one method of _CheckBoxEvents, with the same parameters and
     /// directions. There is no Updated handler because that interface has no Updated method.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _CheckBoxEvents_ClickEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _CheckBoxEvents_BeforeUpdateEventHandler(out short Cancel);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _CheckBoxEvents_AfterUpdateEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _CheckBoxEvents_EnterEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _CheckBoxEvents_ExitEventHandler(out short Cancel);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _CheckBoxEvents_GotFocusEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _CheckBoxEvents_LostFocusEventHandler();
     
@@ -552,7 +530,6 @@ namespace Access
     /// DblClick carries an out Cancel, matching _CheckBoxEvents.DblClick, so every handler must
     /// assign it.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _CheckBoxEvents_DblClickEventHandler(out short Cancel);
     
@@ -560,18 +537,15 @@ namespace Access
     /// KeyCode and Shift are passed by reference, as in _CheckBoxEvents.KeyDown. Changes the
     /// handler makes are returned to the caller.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _CheckBoxEvents_KeyDownEventHandler(
                 [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short KeyCode, 
                 [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Shift);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _CheckBoxEvents_KeyPressEventHandler(
                 [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short KeyAscii);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _CheckBoxEvents_KeyUpEventHandler(
                 [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short KeyCode, 

@@ -193,7 +193,7 @@ namespace Access {
         /// an out parameter, so a handler must assign it before returning.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        void BeforeUpdate(out short Cancel);
+        void BeforeUpdate(ref short Cancel);
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void AfterUpdate();
@@ -206,7 +206,7 @@ namespace Access {
         /// than leave.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        void Exit(out short Cancel);
+        void Exit(ref short Cancel);
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void GotFocus();
@@ -219,7 +219,7 @@ namespace Access {
         /// handler must assign it.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        void DblClick(out short Cancel);
+        void DblClick(ref short Cancel);
         
         /// <summary>
         /// All four arguments pass by reference in both directions, so a handler's changes to
@@ -254,61 +254,47 @@ namespace Access {
     /// its event member, or handlers bound through it will not match.
     /// </summary>
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(((short)(16)))]
     public delegate void _OptionButtonEvents_ClickEventHandler();
     
     /// <summary>
     /// A handler must assign Cancel, since out parameters carry no value in.
     /// </summary>
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(((short)(16)))]
     public delegate void _OptionButtonEvents_BeforeUpdateEventHandler(out short Cancel);
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(((short)(16)))]
     public delegate void _OptionButtonEvents_AfterUpdateEventHandler();
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(((short)(16)))]
     public delegate void _OptionButtonEvents_EnterEventHandler();
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(((short)(16)))]
     public delegate void _OptionButtonEvents_ExitEventHandler(out short Cancel);
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(((short)(16)))]
     public delegate void _OptionButtonEvents_GotFocusEventHandler();
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(((short)(16)))]
     public delegate void _OptionButtonEvents_LostFocusEventHandler();
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(((short)(16)))]
     public delegate void _OptionButtonEvents_DblClickEventHandler(out short Cancel);
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(((short)(16)))]
     public delegate void _OptionButtonEvents_MouseDownEventHandler([In, Out] ref short Button, [In, Out] ref short Shift, [In, Out] ref float X, [In, Out] ref float Y);
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(((short)(16)))]
     public delegate void _OptionButtonEvents_MouseMoveEventHandler([In, Out] ref short Button, [In, Out] ref short Shift, [In, Out] ref float X, [In, Out] ref float Y);
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(((short)(16)))]
     public delegate void _OptionButtonEvents_MouseUpEventHandler([In, Out] ref short Button, [In, Out] ref short Shift, [In, Out] ref float X, [In, Out] ref float Y);
     
-    [TypeLibTypeAttribute(((short)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void _OptionButtonEvents_KeyDownEventHandler([In, Out] ref short KeyCode, [In, Out] ref short Shift);
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(((short)(16)))]
     public delegate void _OptionButtonEvents_KeyPressEventHandler([In, Out] ref short KeyAscii);
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(((short)(16)))]
     public delegate void _OptionButtonEvents_KeyUpEventHandler([In, Out] ref short KeyCode, [In, Out] ref short Shift);
 }

@@ -200,7 +200,6 @@ namespace Access
     }
     
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void _SubFormEvents_EnterEventHandler();
 
     /// <summary>
@@ -208,7 +207,6 @@ namespace Access
     /// value asks Access to keep focus in the subform.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void _SubFormEvents_ExitEventHandler(out short Cancel);
 
     /// <summary>
@@ -227,7 +225,7 @@ namespace Access
         void Enter();
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void Exit(out short Cancel);
+        void Exit(ref short Cancel);
     }
     
     /// <summary>
@@ -247,7 +245,6 @@ namespace Access
     }
     
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void _SubReportEvents_EnterEventHandler();
 
     /// <summary>
@@ -255,7 +252,6 @@ namespace Access
     /// focus in the subreport.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void _SubReportEvents_ExitEventHandler(out short Cancel);
 
     /// <summary>
@@ -273,7 +269,7 @@ namespace Access
         void Enter();
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void Exit(out short Cancel);
+        void Exit(ref short Cancel);
     }
     
     /// <summary>

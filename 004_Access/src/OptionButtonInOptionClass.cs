@@ -6,23 +6,18 @@ namespace Access {
     /// These delegates are not exposed to COM; they let managed subscribers attach to the event
     /// interface's methods.
     /// </summary>
-    [TypeLibTypeAttribute((System.Int16)16)]
     [ComVisible(false)]
     public delegate void _OptionButtonInOptionEvents_GotFocusEventHandler();
 
-    [TypeLibTypeAttribute((System.Int16)16)]
     [ComVisible(false)]
     public delegate void _OptionButtonInOptionEvents_KeyDownEventHandler([In, Out] ref System.Int16 KeyCode, [In, Out] ref System.Int16 Shift);
 
-    [TypeLibTypeAttribute((System.Int16)16)]
     [ComVisible(false)]
     public delegate void _OptionButtonInOptionEvents_KeyPressEventHandler([In, Out] ref System.Int16 KeyAscii);
 
-    [TypeLibTypeAttribute((System.Int16)16)]
     [ComVisible(false)]
     public delegate void _OptionButtonInOptionEvents_KeyUpEventHandler([In, Out] ref System.Int16 KeyCode, [In, Out] ref System.Int16 Shift);
 
-    [TypeLibTypeAttribute((System.Int16)16)]
     [ComVisible(false)]
     public delegate void _OptionButtonInOptionEvents_LostFocusEventHandler();
 
@@ -30,15 +25,12 @@ namespace Access {
     /// The ref parameters mirror the event interface exactly; a signature mismatch would break the
     /// marshalling of values back to the control.
     /// </summary>
-    [TypeLibTypeAttribute((System.Int16)16)]
     [ComVisible(false)]
     public delegate void _OptionButtonInOptionEvents_MouseDownEventHandler([In, Out] ref System.Int16 Button, [In, Out] ref System.Int16 Shift, [In, Out] ref float X, [In, Out] ref float Y);
 
-    [TypeLibTypeAttribute((System.Int16)16)]
     [ComVisible(false)]
     public delegate void _OptionButtonInOptionEvents_MouseMoveEventHandler([In, Out] ref System.Int16 Button, [In, Out] ref System.Int16 Shift, [In, Out] ref float X, [In, Out] ref float Y);
 
-    [TypeLibTypeAttribute((System.Int16)16)]
     [ComVisible(false)]
     public delegate void _OptionButtonInOptionEvents_MouseUpEventHandler([In, Out] ref System.Int16 Button, [In, Out] ref System.Int16 Shift, [In, Out] ref float X, [In, Out] ref float Y);
 }

@@ -16,6 +16,16 @@ namespace Access
 	[System.Runtime.InteropServices.Guid("3B06E970-E47C-11CD-8701-00AA003F0F07")]
 	public class TabControlClass : _TabControl, TabControl, _TabControlEvents_Event, System.Collections.IEnumerable
 	{
+		// The events of _TabControlEvents_Event, raised by the control.
+		public virtual extern event _TabControlEvents_ChangeEventHandler Change;
+		public virtual extern event _TabControlEvents_ClickEventHandler Click;
+		public virtual extern event _TabControlEvents_DblClickEventHandler DblClick;
+		public virtual extern event _TabControlEvents_KeyDownEventHandler KeyDown;
+		public virtual extern event _TabControlEvents_KeyPressEventHandler KeyPress;
+		public virtual extern event _TabControlEvents_KeyUpEventHandler KeyUp;
+		public virtual extern event _TabControlEvents_MouseDownEventHandler MouseDown;
+		public virtual extern event _TabControlEvents_MouseMoveEventHandler MouseMove;
+		public virtual extern event _TabControlEvents_MouseUpEventHandler MouseUp;
 		
 		/// <summary>
 		/// Dispatch IDs from -5003 to -5018 are the standard IAccessible ones, so these members

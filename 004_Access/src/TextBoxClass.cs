@@ -15,6 +15,11 @@ namespace Access
 	[System.Runtime.InteropServices.Guid("3B06E945-E47C-11CD-8701-00AA003F0F07")]
 	public class TextBoxClass : _Textbox, TextBox, _TextBoxEvents_Event
 	{
+		// The text box members of TextBox that the add-in calls.
+		public virtual extern short SelStart { get; set; }
+		public virtual extern short SelLength { get; set; }
+		public virtual extern string SelText { get; set; }
+		public virtual extern string Text { get; set; }
 
 
 		

@@ -18,7 +18,7 @@ namespace Access
 		/// update.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		void BeforeUpdate(out short Cancel);
+		void BeforeUpdate(ref short Cancel);
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		void AfterUpdate();
@@ -31,7 +31,7 @@ namespace Access
 		/// the unlisted entry was handled.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		void NotInList([In][Out][MarshalAs(UnmanagedType.BStr)] ref string NewData, out short Response);
+		void NotInList([In][Out][MarshalAs(UnmanagedType.BStr)] ref string NewData, ref short Response);
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		void Enter();
@@ -40,7 +40,7 @@ namespace Access
 		/// Setting Cancel to a nonzero value asks to keep focus on the box.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		void Exit(out short Cancel);
+		void Exit(ref short Cancel);
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		void GotFocus();
@@ -52,7 +52,7 @@ namespace Access
 		void Click();
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		void DblClick(out short Cancel);
+		void DblClick(ref short Cancel);
 
 		/// <summary>
 		/// All four values are passed by reference, so a handler's changes flow back to the caller.
@@ -82,9 +82,9 @@ namespace Access
 		/// Dirty and Undo both return a Cancel flag through an out parameter, like BeforeUpdate.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		void Dirty(out short Cancel);
+		void Dirty(ref short Cancel);
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		void Undo(out short Cancel);
+		void Undo(ref short Cancel);
 	}
 }

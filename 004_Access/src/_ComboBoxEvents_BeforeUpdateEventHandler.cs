@@ -4,7 +4,6 @@ namespace Access
 	/// <summary>
 	/// Handler shape must match BeforeUpdate, including the out Cancel flag.
 	/// </summary>
-	[TypeLibType(16)]
 	[ComVisible(false)]
 	public delegate void _ComboBoxEvents_BeforeUpdateEventHandler(out short Cancel);
 }

@@ -4,7 +4,6 @@ namespace Access
 	/// <summary>
 	/// Handler shape must match DblClick, including the out Cancel flag.
 	/// </summary>
-	[TypeLibType(16)]
 	[ComVisible(false)]
 	public delegate void _ComboBoxEvents_DblClickEventHandler(out short Cancel);
 }

@@ -5,6 +5,5 @@ namespace Access
 	/// Handler shape must match Dirty, including the out Cancel flag.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void _ComboBoxEvents_DirtyEventHandler(out short Cancel);
 }

@@ -983,7 +983,6 @@ namespace Access {
         /// to run it again for this instance.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
             System.GC.SuppressFinalize(this);
         }
     }

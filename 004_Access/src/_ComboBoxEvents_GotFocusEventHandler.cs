@@ -4,7 +4,6 @@ namespace Access
 	/// <summary>
 	/// Managed handler for GotFocus; hidden from COM and takes no arguments.
 	/// </summary>
-	[TypeLibType(16)]
 	[ComVisible(false)]
 	public delegate void _ComboBoxEvents_GotFocusEventHandler();
 }

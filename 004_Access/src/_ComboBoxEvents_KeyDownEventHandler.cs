@@ -4,7 +4,6 @@ namespace Access
 	/// <summary>
 	/// By-reference KeyCode and Shift let a handler alter what the box sees.
 	/// </summary>
-	[TypeLibType(16)]
 	[ComVisible(false)]
 	public delegate void _ComboBoxEvents_KeyDownEventHandler([In][Out] ref short KeyCode, [In][Out] ref short Shift);
 }

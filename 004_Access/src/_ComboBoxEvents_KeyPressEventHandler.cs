@@ -4,7 +4,6 @@ namespace Access
 	/// <summary>
 	/// By-reference KeyAscii lets a handler change the typed character.
 	/// </summary>
-	[TypeLibType(16)]
 	[ComVisible(false)]
 	public delegate void _ComboBoxEvents_KeyPressEventHandler([In][Out] ref short KeyAscii);
 }

@@ -5,6 +5,5 @@ namespace Access
 	/// Managed handler for LostFocus; hidden from COM and takes no arguments.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void _ComboBoxEvents_LostFocusEventHandler();
 }

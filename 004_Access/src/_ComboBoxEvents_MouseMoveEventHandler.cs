@@ -5,6 +5,5 @@ namespace Access
 	/// Button, Shift, X and Y are by reference, matching the sink method.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void _ComboBoxEvents_MouseMoveEventHandler([In][Out] ref short Button, [In][Out] ref short Shift, [In][Out] ref float X, [In][Out] ref float Y);
 }

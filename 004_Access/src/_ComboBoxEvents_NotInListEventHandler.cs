@@ -4,7 +4,6 @@ namespace Access
 	/// <summary>
 	/// NewData stays a by-reference BSTR and Response an out value, as in the sink.
 	/// </summary>
-	[TypeLibType(16)]
 	[ComVisible(false)]
 	public delegate void _ComboBoxEvents_NotInListEventHandler([In][Out][MarshalAs(UnmanagedType.BStr)] ref string NewData, out short Response);
 }

@@ -35,7 +35,6 @@ internal sealed partial class _CustomControlInReportEvents_EventProvider : _Cust
 	// Dispose	        
 	public void Dispose()
 	{
-		Finalize();
         // Prevents the finalizer from repeating the cleanup.
         GC.SuppressFinalize(this);
 	}

@@ -74,13 +74,13 @@ namespace Access
         /// before returning.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void BeforeUpdate(out short Cancel);
+        void BeforeUpdate(ref short Cancel);
         [MethodImpl(MethodImplOptions.InternalCall)]
         void AfterUpdate();
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Enter();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void Exit(out short Cancel);
+        void Exit(ref short Cancel);
         [MethodImpl(MethodImplOptions.InternalCall)]
         void GotFocus();
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -88,7 +88,7 @@ namespace Access
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Click();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void DblClick(out short Cancel);
+        void DblClick(ref short Cancel);
         [MethodImpl(MethodImplOptions.InternalCall)]
         void MouseDown([In, Out] ref short Button, [In, Out] ref short Shift, [In, Out] ref float X, [In, Out] ref float Y);
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -903,7 +903,6 @@ namespace Access
 
         public void Dispose()
         {
-                this.Finalize();
             // Keeps the runtime from finalizing this object again later.
             System.GC.SuppressFinalize(this);
         }

@@ -23,7 +23,7 @@ namespace Access
         /// Cancel is an out parameter, so the handler must assign it before returning.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void Exit(out short Cancel);
+        void Exit(ref short Cancel);
         [MethodImpl(MethodImplOptions.InternalCall)]
         void GotFocus();
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -31,7 +31,7 @@ namespace Access
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Click();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void DblClick(out short Cancel);
+        void DblClick(ref short Cancel);
         /// <summary>
         /// Button, Shift, X and Y are all passed by reference in both directions. The same
         /// four-parameter shape repeats for MouseMove and MouseUp.

@@ -737,7 +737,6 @@ namespace Access {
         /// after Dispose.
         /// </summary>
         public void Dispose() {
-            Finalize();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -548,7 +548,6 @@ internal sealed partial class _OptionButtonInOptionEvents_EventProvider : _Optio
 	// Dispose	        
 	public void Dispose()
 	{
-		Finalize();
         // Stops the finalizer from repeating the cleanup already done by Dispose.
         GC.SuppressFinalize(this);
 	}

@@ -64,7 +64,6 @@ namespace Access {
         }
         
         public void Dispose() {
-            Finalize();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -49,7 +49,6 @@ namespace Access
     /// Exposes the delegate defining the callback for the event that occurs when
     /// the user clicks the page.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _PageEvents_ClickEventHandler();
 
@@ -58,7 +57,6 @@ namespace Access
     /// the user double-clicks the page.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _PageEvents_DblClickEventHandler(
         out short Cancel);
 
@@ -67,7 +65,6 @@ namespace Access
     /// the user presses a mouse button while the pointer is over the page.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _PageEvents_MouseDownEventHandler(
         [In, Out, MarshalAs(UnmanagedType.I2)] ref short Button, 
         [In, Out, MarshalAs(UnmanagedType.I2)] ref short Shift, 
@@ -78,7 +75,6 @@ namespace Access
     /// Exposes the delegate defining the callback for the event that occurs when
     /// the user moves the pointer.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _PageEvents_MouseMoveEventHandler(
         [In, Out, MarshalAs(UnmanagedType.I2)] ref short Button, 
@@ -90,7 +86,6 @@ namespace Access
     /// Exposes the delegate defining the callback for the event that occurs when
     /// the user releases a mouse button while the pointer is over the page.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _PageEvents_MouseUpEventHandler(
         [In, Out, MarshalAs(UnmanagedType.I2)] ref short Button, 

@@ -145,7 +145,6 @@ namespace Access
 
         public void Dispose()
         {
-            this.Finalize();
             GC.SuppressFinalize(this);
         }
 

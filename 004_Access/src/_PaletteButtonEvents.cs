@@ -104,13 +104,11 @@ namespace Access
     /// This signature must match AfterUpdate on the events interface, which takes no arguments.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _PaletteButtonEvents_AfterUpdateEventHandler();
 
     /// <summary>
     /// Cancel is declared out here, exactly as on BeforeUpdate, with 16-bit marshalling.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _PaletteButtonEvents_BeforeUpdateEventHandler(
         [MarshalAs(UnmanagedType.I2)] out short Cancel);
@@ -118,7 +116,6 @@ namespace Access
     /// <summary>
     /// Takes no arguments, matching Click on the events interface.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _PaletteButtonEvents_ClickEventHandler();
 }

@@ -139,7 +139,6 @@ internal sealed partial class _References_Events_EventProvider : _References_Eve
 	// Dispose	        
 	public void Dispose()
 	{
-		Finalize();
         // Keeps the finalizer from running the same cleanup again after Dispose has called it.
         GC.SuppressFinalize(this);
 	}

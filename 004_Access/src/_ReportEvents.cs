@@ -11,15 +11,15 @@ namespace Access {
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface _ReportEvents {
-        void Open(out short Cancel);
+        void Open(ref short Cancel);
         void Close();
         void Activate();
         void Deactivate();
         /// <summary>
         /// DataErr comes in and may be changed; Response must be assigned before returning.
         /// </summary>
-        void Error([In, Out] ref short DataErr, out short Response);
-        void NoData(out short Cancel);
+        void Error([In, Out] ref short DataErr, ref short Response);
+        void NoData(ref short Cancel);
         void Page();
     }
 }

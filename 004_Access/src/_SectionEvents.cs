@@ -12,7 +12,7 @@ namespace Access {
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _SectionEvents {
         void Click();
-        void DblClick(out short Cancel);
+        void DblClick(ref short Cancel);
         /// <summary>
         /// All four mouse arguments are in/out by reference, so a handler can change the values
         /// seen afterwards.

@@ -309,7 +309,6 @@ namespace Access
 
         public void Dispose()
         {
-            this.Finalize();
             GC.SuppressFinalize(this);
         }
 

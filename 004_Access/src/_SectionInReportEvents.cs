@@ -13,8 +13,8 @@ namespace Access {
         /// <summary>
         /// Cancel must be assigned; FormatCount is passed by reference.
         /// </summary>
-        void Format(out short Cancel, [In, Out] ref short FormatCount);
-        void Print(out short Cancel, [In, Out] ref short PrintCount);
+        void Format(ref short Cancel, [In, Out] ref short FormatCount);
+        void Print(ref short Cancel, [In, Out] ref short PrintCount);
         void Retreat();
     }
 }

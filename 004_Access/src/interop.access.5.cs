@@ -181,7 +181,7 @@ namespace Access
     /// an out parameter, a handler must always assign it, and 0 lets the exit proceed.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
-    void Exit(out short Cancel);
+    void Exit(ref short Cancel);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     void GotFocus();
@@ -194,7 +194,7 @@ namespace Access
     /// handling.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
-    void DblClick(out short Cancel);
+    void DblClick(ref short Cancel);
 
     /// <summary>
     /// All four arguments are in/out by reference, so a handler can change the button, shift state
@@ -300,51 +300,39 @@ namespace Access
   /// These delegates mirror the sink methods one-for-one. Their parameter modifiers (out, ref) must
   /// match _CommandButtonEvents exactly, or the event bridge cannot bind them.
   /// </summary>
-  [TypeLibType((short) 16)]
   [ComVisible(false)]
   public delegate void _CommandButtonEvents_ClickEventHandler();
 
-  [TypeLibType((short) 16)]
   [ComVisible(false)]
   public delegate void _CommandButtonEvents_DblClickEventHandler(out short Cancel);
 
   [ComVisible(false)]
-  [TypeLibType((short) 16)]
   public delegate void _CommandButtonEvents_EnterEventHandler();
 
   [ComVisible(false)]
-  [TypeLibType((short) 16)]
   public delegate void _CommandButtonEvents_ExitEventHandler(out short Cancel);
 
-  [TypeLibType((short) 16)]
   [ComVisible(false)]
   public delegate void _CommandButtonEvents_GotFocusEventHandler();
 
   [ComVisible(false)]
-  [TypeLibType((short) 16)]
   public delegate void _CommandButtonEvents_KeyDownEventHandler([In] [Out] ref short KeyCode, [In] [Out] ref short Shift);
 
-  [TypeLibType((short) 16)]
   [ComVisible(false)]
   public delegate void _CommandButtonEvents_KeyPressEventHandler([In] [Out] ref short KeyAscii);
 
   [ComVisible(false)]
-  [TypeLibType((short) 16)]
   public delegate void _CommandButtonEvents_KeyUpEventHandler([In] [Out] ref short KeyCode, [In] [Out] ref short Shift);
 
-  [TypeLibType((short) 16)]
   [ComVisible(false)]
   public delegate void _CommandButtonEvents_LostFocusEventHandler();
 
   [ComVisible(false)]
-  [TypeLibType((short) 16)]
   public delegate void _CommandButtonEvents_MouseDownEventHandler([In] [Out] ref short Button, [In] [Out] ref short Shift, [In] [Out] ref float X, [In] [Out] ref float Y);
 
-  [TypeLibType((short) 16)]
   [ComVisible(false)]
   public delegate void _CommandButtonEvents_MouseMoveEventHandler([In] [Out] ref short Button, [In] [Out] ref short Shift, [In] [Out] ref float X, [In] [Out] ref float Y);
 
-  [TypeLibType((short) 16)]
   [ComVisible(false)]
   public delegate void _CommandButtonEvents_MouseUpEventHandler([In] [Out] ref short Button, [In] [Out] ref short Shift, [In] [Out] ref float X, [In] [Out] ref float Y);
 }
