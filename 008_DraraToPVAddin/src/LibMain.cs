@@ -37,7 +37,8 @@ namespace DraraTo.PV.Addin
 			_applicationName = _applicationObject.GetType().InvokeMember("Name", System.Reflection.BindingFlags.GetProperty, null, _applicationObject, null).ToString();
 
 			// ok, we don't change shit if it isn't install
-			string key = PVRegistry.ReadRegKey();
+			string key;
+			try { key = PVRegistry.ReadRegKey(); } catch (Exception) { key = null; }
 			// A missing registry key means the add-in is not installed for this user; the add-in
 			// stays inactive and no button is created.
 			if (key == null || key == "")

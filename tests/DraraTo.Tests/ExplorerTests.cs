@@ -12,7 +12,7 @@ namespace DraraTo.Tests
 	public class ExplorerTests
 	{
 		/// <summary>Fruit: Apple (UF Malus, RT Pear, a URL and a note; child Cox), Pear, Banana, 3D fruit.</summary>
-		static VocabularyProfile Fruit()
+		internal static VocabularyProfile Fruit()
 		{
 			var profile = Vocab.Create("Fruit");
 			int id = profile.VocabularyID, root = profile.RootConceptID;
@@ -37,7 +37,7 @@ namespace DraraTo.Tests
 			return explorer;
 		}
 
-		static T In<T>(Control root, params string[] path) where T : Control
+		internal static T In<T>(Control root, params string[] path) where T : Control
 		{
 			Control c = root;
 			foreach (string name in path)
@@ -66,7 +66,7 @@ namespace DraraTo.Tests
 			return In<ListView>(view, "_vocabularyList", "_lsvVocabulary").Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
 		}
 
-		static TreeNode Node(Control explorer, string label)
+		internal static TreeNode Node(Control explorer, string label)
 		{
 			var tree = In<TreeView>(explorer, "_treVocabulary");
 			Func<TreeNodeCollection, TreeNode> find = null;
