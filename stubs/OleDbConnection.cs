@@ -41,7 +41,7 @@ namespace System.Data.OleDb
 		public IDbTransaction BeginTransaction() { return _connection.BeginTransaction(); }
 		public IDbTransaction BeginTransaction(IsolationLevel il) { return _connection.BeginTransaction(il); }
 
-		public IDbCommand CreateCommand()
+		public virtual IDbCommand CreateCommand()
 		{
 			return new JetCommand(_connection.CreateCommand());
 		}

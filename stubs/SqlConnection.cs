@@ -2,7 +2,7 @@
 // that the data layer creates, kept in SQLite files. "Data Source" names a folder on this machine
 // and "Initial Catalog" a database in it, the file <catalog>.db; master, the server's own catalog,
 // is made on first use, the others by CREATE DATABASE. The stand-in carries out CREATE DATABASE and
-// DROP DATABASE itself and hands every other statement to the Jet stand-in's SQLite connection.
+// DROP DATABASE itself and hands every other statement to the Jet stand-in it extends.
 // Compiled into PVData, where it takes the place of the framework's class (warning CS0436).
 using System;
 using System.Data;
@@ -12,21 +12,14 @@ using System.Text.RegularExpressions;
 
 namespace System.Data.SqlClient
 {
-	public class SqlConnection : IDbConnection
+	public class SqlConnection : OleDbConnection
 	{
 		private readonly string _folder;
-		private readonly OleDbConnection _connection;
-		private string _connectionString;
 
-		public SqlConnection(string connectionString)
+		public SqlConnection(string connectionString) : base("Data Source=" + CatalogFile(connectionString))
 		{
-			_connectionString = connectionString;
 			_folder = Setting(connectionString, "Data Source");
-			string catalog = Setting(connectionString, "Initial Catalog");
-			string file = DatabaseFile(catalog);
-			if (catalog.ToLower() == "master" && !File.Exists(file))
-				File.WriteAllBytes(file, new byte[0]);
-			_connection = new OleDbConnection("Data Source=" + file);
+			ConnectionString = connectionString;
 		}
 
 		private static string Setting(string connectionString, string name)
@@ -34,31 +27,24 @@ namespace System.Data.SqlClient
 			return Regex.Match(connectionString, name + @"\s*=\s*([^;]*)", RegexOptions.IgnoreCase).Groups[1].Value.Trim();
 		}
 
+		/// <summary>The file of the catalog the connection string names; master is made on first use.</summary>
+		private static string CatalogFile(string connectionString)
+		{
+			string catalog = Setting(connectionString, "Initial Catalog");
+			string file = Path.Combine(Setting(connectionString, "Data Source"), catalog + ".db");
+			if (catalog.ToLower() == "master" && !File.Exists(file))
+				File.WriteAllBytes(file, new byte[0]);
+			return file;
+		}
+
 		private string DatabaseFile(string name)
 		{
 			return Path.Combine(_folder, name + ".db");
 		}
 
-		public string ConnectionString
+		public override IDbCommand CreateCommand()
 		{
-			get { return _connectionString; }
-			set { _connectionString = value; }
-		}
-
-		public int ConnectionTimeout { get { return 0; } }
-		public string Database { get { return _connection.Database; } }
-		public ConnectionState State { get { return _connection.State; } }
-
-		public void Open() { _connection.Open(); }
-		public void Close() { _connection.Close(); }
-		public void Dispose() { _connection.Dispose(); }
-		public void ChangeDatabase(string databaseName) { _connection.ChangeDatabase(databaseName); }
-		public IDbTransaction BeginTransaction() { return _connection.BeginTransaction(); }
-		public IDbTransaction BeginTransaction(IsolationLevel il) { return _connection.BeginTransaction(il); }
-
-		public IDbCommand CreateCommand()
-		{
-			return new ServerCommand(this, _connection.CreateCommand());
+			return new ServerCommand(this, base.CreateCommand());
 		}
 
 		/// <summary>
