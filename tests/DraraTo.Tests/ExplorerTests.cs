@@ -248,7 +248,8 @@ namespace DraraTo.Tests
 			using (new TestInstall())
 			{
 				var fruit = Fruit();
-				new LocalVocabularyEditing().AddConcept(fruit.VocabularyID, Vocab.Concept("Pear", Vocab.Create("x").RootConceptID));
+				// A second "Pear" makes the label ambiguous.
+				new LocalVocabularyEditing().AddConcept(fruit.VocabularyID, Vocab.Concept("Pear", fruit.RootConceptID));
 				using (var explorer = Open())
 				{
 					Select(explorer, "Apple");
@@ -287,11 +288,21 @@ namespace DraraTo.Tests
 						Dialogs.Click(editor, "_btnSave");
 						var row = Table(editor, "_rtGrid", "_rtTable").Rows.Cast<System.Data.DataRow>().Single(r => (string)r["RelatedConceptLabel"] == "Pear");
 						Assert.False(row.IsNull("ErrorMessage"));
-						row.Delete();
+						// Pointing at the marked row asks which "Pear" is meant.
+						var rtGrid = In<Control>(editor, "_rtGrid");
+						Dialogs.Answer(() => rtGrid.GetType().GetMethod("text_enter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rtGrid, new object[] { null, EventArgs.Empty }), selecter =>
+						{
+							var choices = In<ListView>(selecter, "_lsvVocabulary");
+							Assert.Equal(2, choices.Items.Count);
+							choices.Items[0].Selected = true;
+							Dialogs.Click(selecter, "_btnSeleteRT");
+						});
 						Dialogs.Click(editor, "_btnSave");
 					});
 					Assert.Single(shown);
 					Assert.NotNull(Node(explorer, "Gala apple"));
+					Select(explorer, "Gala apple");
+					Assert.Contains("Pear", Content(In<Control>(explorer, "_vocabularyTreeView")));
 
 					Select(explorer, "Gala apple");
 					Dialogs.Answer(() => Dialogs.Click(explorer, "_btnDelete"));
