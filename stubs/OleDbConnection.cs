@@ -18,10 +18,15 @@ namespace System.Data.OleDb
 		public OleDbConnection(string connectionString)
 		{
 			_connectionString = connectionString;
-			Match source = Regex.Match(connectionString, @"Data Source\s*=\s*([^;]*)", RegexOptions.IgnoreCase);
 			// Paths may carry Windows separators, as the engine it replaces accepts.
-			string path = source.Groups[1].Value.Trim().Replace('\\', '/');
+			string path = Setting(connectionString, "Data Source").Replace('\\', '/');
 			_connection = new SqliteConnection("Data Source=" + path + ";FailIfMissing=True");
+		}
+
+		/// <summary>The value of one setting of a connection string.</summary>
+		protected static string Setting(string connectionString, string name)
+		{
+			return Regex.Match(connectionString, name + @"\s*=\s*([^;]*)", RegexOptions.IgnoreCase).Groups[1].Value.Trim();
 		}
 
 		public string ConnectionString

@@ -22,11 +22,6 @@ namespace System.Data.SqlClient
 			ConnectionString = connectionString;
 		}
 
-		private static string Setting(string connectionString, string name)
-		{
-			return Regex.Match(connectionString, name + @"\s*=\s*([^;]*)", RegexOptions.IgnoreCase).Groups[1].Value.Trim();
-		}
-
 		/// <summary>The file of the catalog the connection string names; master is made on first use.</summary>
 		private static string CatalogFile(string connectionString)
 		{

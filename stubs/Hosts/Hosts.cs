@@ -146,10 +146,7 @@ namespace OfficeHosts
 			{
 				_buffer.Start += _buffer.Length;
 				_buffer.Length = 0;
-				int start = _buffer.Start;
-				_buffer.Replace(NewText);
-				_buffer.Start = start;
-				_buffer.Length = NewText.Length;
+				Text = NewText;
 				return this;
 			}
 		}
