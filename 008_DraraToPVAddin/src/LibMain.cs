@@ -123,7 +123,7 @@ namespace DraraTo.PV.Addin
 					CommandBar standardBar = cBars["Standard"];
 					CommandBarControl PVAddinButton = null;
 
-					PVAddinButton = standardBar.Controls["Vocabulary"];
+					try { PVAddinButton = standardBar.Controls["Vocabulary"]; } catch (Exception) { }
 
 					if (PVAddinButton != null)
 					{
@@ -430,10 +430,9 @@ namespace DraraTo.PV.Addin
 						Access.TextBox textBox = (Access.TextBox)form.ActiveControl;
 						int start = textBox.SelStart;
 
-						// Text is trimmed before taking Substring(start), so leading spaces shift
-						// the offsets and a caret past the trimmed end throws
-						// ArgumentOutOfRangeException.
-						string remainingText = textBox.Text.Trim().Substring(start);
+						// The text after the caret is inserted again after the terms, and the
+						// caret goes back to the end of the terms, before that rest.
+						string remainingText = textBox.Text.Substring(start);
 						termString = termString + remainingText;
 
 						// SelLength is set to the length of the new text so that SelText replaces
@@ -446,7 +445,7 @@ namespace DraraTo.PV.Addin
 							textBox.SelText = termString;
 							// Both assignments cast to short, so text longer than 32767 characters
 							// would wrap to a negative value.
-							textBox.SelStart = (short)(start + termString.Length);
+							textBox.SelStart = (short)(start + termString.Length - remainingText.Length);
 						}
 						catch (Exception e)
 						{

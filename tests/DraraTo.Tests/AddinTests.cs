@@ -125,12 +125,13 @@ namespace DraraTo.Tests
 				System.IO.Directory.CreateDirectory(install.Folder + "options");
 				System.IO.File.WriteAllText(install.Folder + "options/Options.xml", "<?xml version=\"1.0\" encoding=\"utf-8\"?><options><option><show_edit>True</show_edit><page_number>100</page_number><auto_search>False</auto_search><show_websearch>True</show_websearch><term_separator>New Line</term_separator></option><default_option><visited_vocabulary /><searched_terms /></default_option></options>");
 				var host = new AccessHost();
-				host.Box.Text = "ap";
-				host.Box.SelStart = 2;
+				host.Box.Text = " Fruit: ap here";
+				host.Box.SelStart = 10;
 				Connected(host);
 				Pick(host, "Apple", "Pear");
-				// The new line becomes a space, to which the host spacer is added.
-				Assert.Equal("ap Apple  Pear", host.Text);
+				// The new line becomes a space, to which the host spacer is added; the second
+				// pick continues the first, before the rest of the text.
+				Assert.Equal(" Fruit: ap Apple  Pear here", host.Text);
 			}
 		}
 
@@ -163,9 +164,14 @@ namespace DraraTo.Tests
 				Assert.Null(excel.Button("Vocabulary"));
 				Assert.Null(addin.GetType().GetField("_vocabularyExplorer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(addin));
 
+				// Word closing: the host's order, with no error box.
 				var word = new WordHost();
 				addin = Connected(word);
-				addin.OnDisconnection(ext_DisconnectMode.ext_dm_UserClosed, ref custom);
+				Assert.Empty(Dialogs.Answer(() =>
+				{
+					addin.OnBeginShutdown(ref custom);
+					addin.OnDisconnection(ext_DisconnectMode.ext_dm_HostShutdown, ref custom);
+				}));
 				Assert.Null(word.Button("Vocabulary"));
 			}
 		}
