@@ -224,6 +224,8 @@ namespace DraraTo.VersionManager
 
         private void _httpClient_UpdateUI(UpdateUIEventArgs e)
         {
+            // The download thread raises this; the window is changed on its own thread only.
+            if (InvokeRequired) { Invoke(new HttpClient.UpdateUIEventHander(_httpClient_UpdateUI), e); return; }
             _progressBar.Value = e.CurrentRead;
             this.Text = "Downloading files (" + e.CurrentRead + "%)";    
         }
@@ -234,19 +236,19 @@ namespace DraraTo.VersionManager
             if (e.IsFinished)    
             {
                 _filesManager.ReName(e.SrcFileName, e.DescFileName);
-                this.Text = " Download finished.";
+                Invoke((MethodInvoker)delegate { this.Text = " Download finished."; });
                 _unZipDownFile();
             }
         }
         
         private void _unZipDownFile()
         {
-            _btnCancel.Enabled = false;
+            Invoke((MethodInvoker)delegate { _btnCancel.Enabled = false; });
             string zipFilePath = _downCfg.DownLoadPath;
             string zipFileName = zipFilePath + _downCfg.ZipFileName;
             if (zipFileName.ToLower().EndsWith(".zip"))
             {
-                this.Text = " Start unzip file...";
+                Invoke((MethodInvoker)delegate { this.Text = " Start unzip file..."; });
                 int index = zipFileName.LastIndexOf(".");
                 string zipToDir = zipFileName.Substring(0, index) + Path.DirectorySeparatorChar;
                 UnZipClass uzc = new UnZipClass();
@@ -260,6 +262,7 @@ namespace DraraTo.VersionManager
 
         private void uzc_ShowUnzipInfo(UpdateUIEventArgs e)
         {
+            if (InvokeRequired) { Invoke(new HttpClient.UpdateUIEventHander(uzc_ShowUnzipInfo), e); return; }
             _progressBar.Value = e.CurrentRead;
             if (e.IsFinished)
             {

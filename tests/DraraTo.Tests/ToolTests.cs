@@ -94,32 +94,41 @@ namespace DraraTo.Tests
 		}
 
 		[Fact]
-		public void DownloadResumesPartialFileAndUnzipsBesideItself()
+		public void UpdateDownloadsUnzipsAndRunsSetupFromTheWindowThread()
 		{
-			string served = UpdateServer.Start(), target = Temp();
+			string served = UpdateServer.Start(), program = new DownCfg().DownLoadPath;
+			WriteVersion(served + "version.xml", "1.0.1");
+			// The setup file writes the arguments it was started with beside itself.
+			var setup = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(
+				new System.CodeDom.Compiler.CompilerParameters { GenerateExecutable = true, OutputAssembly = served + "setup.exe" },
+				"class Setup { static void Main(string[] a) { System.IO.File.WriteAllText(System.AppDomain.CurrentDomain.BaseDirectory + \"ran.txt\", string.Join(\" \", a)); } }");
+			Assert.Empty(setup.Errors);
 			using (var zip = new ZipOutputStream(File.Create(served + "PVUpdate.zip")))
 			{
-				zip.PutNextEntry(new ZipEntry("bin/readme.txt"));
-				byte[] text = System.Text.Encoding.ASCII.GetBytes(new string('x', 5000));
-				zip.Write(text, 0, text.Length);
+				zip.PutNextEntry(new ZipEntry("setup.exe"));
+				byte[] bytes = File.ReadAllBytes(served + "setup.exe");
+				zip.Write(bytes, 0, bytes.Length);
 			}
-			byte[] whole = File.ReadAllBytes(served + "PVUpdate.zip");
-			// A partial download left by an earlier run: the rest is asked for with a range.
-			File.WriteAllBytes(target + "PVUpdate.zip.jc!", whole.Take(100).ToArray());
-			var client = new HttpClient();
-			int last = -1; bool finished = false;
-			client.UpdateUI += e => last = e.CurrentRead;
-			client.ShowDownlodStatus += e => { finished = e.IsFinished; File.Move(e.SrcFileName, e.DescFileName); };
-			client.DownloadFile("http://127.0.0.1:8765/PVUpdate.zip", target + "PVUpdate.zip");
-			Assert.True(finished);
-			Assert.Equal(100, last);
-			Assert.Equal(whole, File.ReadAllBytes(target + "PVUpdate.zip"));
-			var unzip = new UnZipClass();
-			bool done = false;
-			unzip.ShowUnzipInfo += e => { if (e.IsFinished) done = true; else Assert.InRange(e.CurrentRead, 0, 100); };
-			unzip.UnZip(target + "PVUpdate.zip", target + "PVUpdate/");
-			Assert.True(done);
-			Assert.Equal(5000, new FileInfo(target + "PVUpdate/bin/readme.txt").Length);
+			var main = typeof(UpdateFileManager).GetMethod("Main", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+			System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = true;
+			try
+			{
+				// "Would you like to download and install it?" is answered Yes; the window runs
+				// until the unzip closes it.
+				var shown = Dialogs.Answer(() => main.Invoke(null, null));
+				Assert.Single(shown);
+				Assert.Contains("new update available", shown[0]);
+				string ran = program + "PVUpdate/ran.txt";
+				for (int i = 0; i < 100 && !File.Exists(ran); i++) Thread.Sleep(100);
+				Assert.EndsWith("version.xml db 1.0.1", File.ReadAllText(ran));
+				Assert.False(File.Exists(program + "PVUpdate.zip"));
+				Assert.DoesNotContain(System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>(), f => f is UpdateFileManager);
+			}
+			finally
+			{
+				System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
+				Directory.Delete(program + "PVUpdate", true);
+			}
 		}
 
 		/// <summary>Runs one of the small programs from a copy of it in its own folder.</summary>
