@@ -67,6 +67,9 @@ namespace DraraTo.PV.Data {
                         break;
                     case "Fixed-length":
                         _tagSeparator = " ";
+                        // the values start where they start on the first line, as _detectSeparator measures it
+                        string fixTextLine = (string)_alBlockBuffer[0];
+                        _fixLength = fixTextLine.IndexOf(fixTextLine.Substring(fixTextLine.IndexOf(_tagSeparator) + 1).Trim());
                         break;
                     
                     default:

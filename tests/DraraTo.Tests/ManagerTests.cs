@@ -106,14 +106,27 @@ namespace DraraTo.Tests
 				Dialogs.Answer(() => Dialogs.Click(importer, "_btnOption"), f =>
 				{
 					Dialogs.Find<TextBox>(f, "_txtTerm").Text = "DESCRIPTOR";
-					Dialogs.Find<ComboBox>(f, "_cboTagSeparator").SelectedItem = "Tab";
+					Dialogs.Find<ComboBox>(f, "_cboTagSeparator").SelectedItem = "Fixed-length";
 					Dialogs.Click(f, "_btnOK");
 				});
 				Assert.Contains("DESCRIPTOR", File.ReadAllText(install.Folder + "Import/FormateSetting.xml"));
 				var next = new TagMapper();
 				Assert.Equal("DESCRIPTOR", next.TagMap.Term);
-				Assert.Equal("Tab", next.TagMap.TagSeparator);
+				Assert.Equal("Fixed-length", next.TagMap.TagSeparator);
 				Assert.Equal("UF", next.TagMap.Synonym);
+
+				string file = install.Folder + "fixed.txt";
+				File.WriteAllLines(file, new[] { "DESCRIPTOR Apple", "UF         Malus", "@@@", "DESCRIPTOR Pear", "BT         Apple", "@@@" });
+				string result = null;
+				Assert.Empty(Dialogs.Answer(() => result = RunAndClose(importer, file, "Fruit")));
+				Assert.Equal("Success 100", result);
+				var fruit = new LocalVocabularyManagement().FetchAllAvailableVocabularies().Cast<DraraTo.PV.Data.VocabularyProfile>().Single();
+				var access = new LocalVocabularyAccess();
+				var top = access.FetchChildBriefConcepts(fruit.VocabularyID, fruit.RootConceptID, 0, 10);
+				Assert.Equal("Apple", Vocab.Labels(top));
+				var apple = access.FetchConcept(fruit.VocabularyID, ((DraraTo.PV.Data.BriefConcept)top[0]).ConceptID);
+				Assert.Equal(new[] { "Apple", "Malus" }, apple.Terms.Cast<DraraTo.PV.Data.Term>().Select(t => t.Label));
+				Assert.Equal("Pear", Vocab.Labels(access.FetchChildBriefConcepts(fruit.VocabularyID, apple.ConceptID, 0, 10)));
 			}
 		}
 			[Fact]
@@ -136,6 +149,25 @@ namespace DraraTo.Tests
 					});
 					var saved = new LocalVocabularyManagement().FetchAllAvailableVocabularies().Cast<DraraTo.PV.Data.VocabularyProfile>().Single(p => p.Name == "Fish");
 					Assert.Equal(DraraTo.PV.Data.DataConstants.VT_LONG_LIST, saved.Type);
+					Assert.Equal("Long List", List(manager).Items.Cast<ListViewItem>().Single(i => i.Text == "Fish").SubItems[1].Text);
+
+					// A used name is refused; the list and the editor opened again keep the stored values.
+					Select(manager, "Fish");
+					var shown = Dialogs.Answer(() => Dialogs.Click(manager, "_btnEdit"), f =>
+					{
+						Dialogs.Find<TextBox>(f, "_txtName").Text = "apes";
+						Dialogs.Find<RadioButton>(f, "_rdoHierarchy").Checked = true;
+						Dialogs.Click(f, "_btnSave");
+						Dialogs.Click(f, "_btnCancel");
+					});
+					Assert.Contains(shown, m => m.Contains("has been used"));
+					string reopened = null;
+					Dialogs.Answer(() => Dialogs.Click(manager, "_btnEdit"), f =>
+					{
+						reopened = Dialogs.Find<TextBox>(f, "_txtName").Text + " " + Dialogs.Find<RadioButton>(f, "_rdoLongList").Checked;
+						Dialogs.Click(f, "_btnCancel");
+					});
+					Assert.Equal("Fish True", reopened);
 
 					var list = List(manager);
 					var click = typeof(ListView).GetMethod("OnColumnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
@@ -150,16 +182,26 @@ namespace DraraTo.Tests
 			}
 		}
 
-		static void RunAndClose(Form f, string file, string name = null)
+		/// <summary>Runs an import or export with cross-thread checks on; gives its status and where the bar ended.</summary>
+		static string RunAndClose(Form f, string file, string name = null)
 		{
-			Dialogs.Find<TextBox>(f, "_txtFileName").Text = file;
-			if (name != null) Dialogs.Find<TextBox>(f, "_txtName").Text = name;
-			Dialogs.Click(f, "_btnOK");
-			var status = Dialogs.Find<StatusBar>(f, "_statusBar").Controls.OfType<Label>().First();
-			for (int i = 0; i < 400 && status.Text != "Success" && status.Text != "Error"; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
-			System.Threading.Thread.Sleep(100);
-			Application.DoEvents();
-			Dialogs.Click(f, "_btnClose");
+			Control.CheckForIllegalCrossThreadCalls = true;
+			try
+			{
+				Dialogs.Find<TextBox>(f, "_txtFileName").Text = file;
+				if (name != null) Dialogs.Find<TextBox>(f, "_txtName").Text = name;
+				Dialogs.Click(f, "_btnOK");
+				var status = Dialogs.Find<StatusBar>(f, "_statusBar").Controls.OfType<Label>().First();
+				for (int i = 0; i < 400 && status.Text != "Success" && status.Text != "Error"; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
+				System.Threading.Thread.Sleep(100);
+				Application.DoEvents();
+				return status.Text + " " + Dialogs.Find<StatusBar>(f, "_statusBar").Controls.OfType<ProgressBar>().First().Value;
+			}
+			finally
+			{
+				Control.CheckForIllegalCrossThreadCalls = false;
+				Dialogs.Click(f, "_btnClose");
+			}
 		}
 
 		[Fact]
@@ -177,12 +219,15 @@ namespace DraraTo.Tests
 				{
 					manager.Show();
 					Select(manager, "Fruit");
-					var shown = Dialogs.Answer(() => Dialogs.Click(manager, "_btnExport"), f => RunAndClose(f, file));
+					string result = null;
+					var shown = Dialogs.Answer(() => Dialogs.Click(manager, "_btnExport"), f => result = RunAndClose(f, file));
 					Assert.Empty(shown);
+					Assert.Equal("Success 100", result);
 					Assert.Contains("UF:Malus", File.ReadAllLines(file));
 
-					shown = Dialogs.Answer(() => Dialogs.Click(manager, "_btnImport"), f => RunAndClose(f, file, "Fruit 2"));
+					shown = Dialogs.Answer(() => Dialogs.Click(manager, "_btnImport"), f => result = RunAndClose(f, file, "Fruit 2"));
 					Assert.Empty(shown);
+					Assert.Equal("Success 100", result);
 					Assert.Equal(new[] { "Fruit", "Fruit 2" }, Names(manager).OrderBy(n => n));
 				}
 				var copy = new LocalVocabularyManagement().FetchAllAvailableVocabularies().Cast<DraraTo.PV.Data.VocabularyProfile>().Single(p => p.Name == "Fruit 2");

@@ -262,28 +262,33 @@ namespace DraraTo.PV.UI.Management {
 		private void _importData() {
 
 			// The inputs are disabled so another export cannot be started, and the finally block
-			// re-enables them.
-			_txtFileName.Enabled = false;
-			_btnBrowseFile.Enabled = false;
-			_btnOK.Enabled = false;
+			// re-enables them. This runs on a worker thread; the window's controls and message
+			// boxes are changed and shown on the window's own thread, as Mono crashes otherwise.
+			Invoke((MethodInvoker)delegate {
+				_txtFileName.Enabled = false;
+				_btnBrowseFile.Enabled = false;
+				_btnOK.Enabled = false;
+			});
 
 			try {
 				isEnd = false;
-				_progressBar.Value = 0;
+				Invoke((MethodInvoker)delegate { _progressBar.Value = 0; });
 				Thread showProgressThread = new Thread(new ThreadStart(_showProgress));
 				showProgressThread.Start();
 				if (_vocabulary != null) {
 					_exporting(_vocabulary);
 				}
 			} finally {
-				_txtFileName.Enabled = true;
-				_btnBrowseFile.Enabled = true;
-				_btnOK.Enabled = true;
+				Invoke((MethodInvoker)delegate {
+					_txtFileName.Enabled = true;
+					_btnBrowseFile.Enabled = true;
+					_btnOK.Enabled = true;
+				});
 			}
 		}
 
 		private void _exporting(VocabularyProfile vocabulary) {
-			_statusPanel.Text = "Exporting Data";
+			Invoke((MethodInvoker)delegate { _statusPanel.Text = "Exporting Data"; });
 			try {
 				_exporter.exportData(_txtFileName.Text, vocabulary,_tagMapper.TagMap);
 
@@ -291,15 +296,12 @@ namespace DraraTo.PV.UI.Management {
 				// Set on both success and failure, so the cycling in _showProgress stops before
 				// the final value is shown.
 				isEnd = true;
-				_progressBar.Value = 100;
-				_statusPanel.Text = "Success";
+				Invoke((MethodInvoker)delegate { _progressBar.Value = 100; _statusPanel.Text = "Success"; });
 
 			}
 			catch (Exception ex) {
 				isEnd = true;
-				_progressBar.Value = 0;
-				_statusPanel.Text = "Error";
-				MessageBox.Show(ex.Message);
+				Invoke((MethodInvoker)delegate { _progressBar.Value = 0; _statusPanel.Text = "Error"; MessageBox.Show(ex.Message); });
 			}
 		}
 
@@ -308,7 +310,8 @@ namespace DraraTo.PV.UI.Management {
 		private void _showProgress() {
 			while (isEnd == false) {
 				// Set on the window's own thread: Mono crashes when a control is repainted from another one.
-				_progressBar.Invoke((MethodInvoker)delegate { _progressBar.Value = currentValue; });
+				// A step still pending when the work ends does not overwrite the final value.
+				_progressBar.Invoke((MethodInvoker)delegate { if (!isEnd) _progressBar.Value = currentValue; });
 				currentValue++;
 				// Wrapping at 100 keeps the value in 0..99, so the bar cycles without ever showing
 				// completion.

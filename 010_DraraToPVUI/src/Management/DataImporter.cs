@@ -420,22 +420,27 @@ namespace DraraTo.PV.UI.Management
 
 		private void _importData()
 		{  
-			_txtFileName.Enabled = false;
-			_btnBrowseFile.Enabled = false;
-			_txtName.Enabled = false;			 
-			_rdoHierarchy.Enabled = false;
-			_rdoLongList.Enabled = false;
-			_rdoDuplicateYes.Enabled = false;
-			_rdoDuplicateNo.Enabled = false;
-			_rtxtNote.Enabled = false;
-			_btnOK.Enabled = false;
-			_btnClose.Enabled = false;
+			// This runs on a worker thread; the window's controls and message boxes are changed
+			// and shown on the window's own thread, as Mono crashes otherwise.
+			Invoke((MethodInvoker)delegate
+			{
+				_txtFileName.Enabled = false;
+				_btnBrowseFile.Enabled = false;
+				_txtName.Enabled = false;			 
+				_rdoHierarchy.Enabled = false;
+				_rdoLongList.Enabled = false;
+				_rdoDuplicateYes.Enabled = false;
+				_rdoDuplicateNo.Enabled = false;
+				_rtxtNote.Enabled = false;
+				_btnOK.Enabled = false;
+				_btnClose.Enabled = false;
+			});
 			try
 			{
 				// Reset before the progress thread starts; a true value left over from an earlier
 				// run would end its loop at once.
 				isEnd = false;
-				_progressBar.Value = 0;
+				Invoke((MethodInvoker)delegate { _progressBar.Value = 0; });
 				System.Threading.Thread thread = 
 					new System.Threading.Thread(new System.Threading.ThreadStart(_showProgress));
 				thread.Start();
@@ -446,22 +451,25 @@ namespace DraraTo.PV.UI.Management
 			finally
 			{
 				// Controls come back whether creation or import succeeded, failed or was skipped.
-				_txtFileName.Enabled = true;
-				_btnBrowseFile.Enabled = true;
-				_txtName.Enabled = true;			 
-				_rdoHierarchy.Enabled = true;
-				_rdoLongList.Enabled = true;
-				_rdoDuplicateYes.Enabled = true;
-				_rdoDuplicateNo.Enabled = true;
-				_rtxtNote.Enabled = true;
-				_btnOK.Enabled = true;
-				_btnClose.Enabled = true;
+				Invoke((MethodInvoker)delegate
+				{
+					_txtFileName.Enabled = true;
+					_btnBrowseFile.Enabled = true;
+					_txtName.Enabled = true;			 
+					_rdoHierarchy.Enabled = true;
+					_rdoLongList.Enabled = true;
+					_rdoDuplicateYes.Enabled = true;
+					_rdoDuplicateNo.Enabled = true;
+					_rtxtNote.Enabled = true;
+					_btnOK.Enabled = true;
+					_btnClose.Enabled = true;
+				});
 			}
 		}
 		
 		private PVData.VocabularyProfile _createVocabulary()
 		{
-			_statusPanel.Text = "Creating Vocabulary";
+			Invoke((MethodInvoker)delegate { _statusPanel.Text = "Creating Vocabulary"; });
 			PVData.VocabularyProfile prof = new PVData.VocabularyProfile();
 			prof.Name = _txtName.Text;
 			prof.Note = _rtxtNote.Text;
@@ -486,7 +494,7 @@ namespace DraraTo.PV.UI.Management
 			{
 				Cursor.Current = Cursors.AppStarting;
 				_vmi.CreateVocabulary(prof);
-				_statusPanel.Text = "Vocabulary created";
+				Invoke((MethodInvoker)delegate { _statusPanel.Text = "Vocabulary created"; });
 				return prof;
 			}
 			catch(Exception exp)
@@ -494,10 +502,13 @@ namespace DraraTo.PV.UI.Management
 				// Stops the progress loop when creation fails, because _importing, which would
 				// otherwise set it, is skipped.
 				isEnd = true;
-				_progressBar.Value = 0;
-				_statusPanel.Text = "Error";
-				MessageBox.Show(exp.Message);
-				_txtName.Focus();
+				Invoke((MethodInvoker)delegate
+				{
+					_progressBar.Value = 0;
+					_statusPanel.Text = "Error";
+					MessageBox.Show(exp.Message);
+					_txtName.Focus();
+				});
 				return null;
 			}
 			finally
@@ -508,22 +519,19 @@ namespace DraraTo.PV.UI.Management
 
 		private void _importing(PVData.VocabularyProfile vocabulary)
 		{
-			_statusPanel.Text = "Importing Data";	
+			Invoke((MethodInvoker)delegate { _statusPanel.Text = "Importing Data"; });
 			try{
 				_importer.importData(_openFileDialog.FileName, vocabulary, _tagMapper.TagMap);
 				// Set on both the success and the error path, so the progress loop ends either
 				// way.
 				isEnd = true;
-				_progressBar.Value = 100;
-				_statusPanel.Text = "Success";
+				Invoke((MethodInvoker)delegate { _progressBar.Value = 100; _statusPanel.Text = "Success"; });
 
 			}
 			catch(Exception exp)
 			{
 				isEnd = true;
-				_progressBar.Value = 0;
-				_statusPanel.Text = "Error";
-				MessageBox.Show(exp.Message);
+				Invoke((MethodInvoker)delegate { _progressBar.Value = 0; _statusPanel.Text = "Error"; MessageBox.Show(exp.Message); });
 			}
 			finally
 			{
@@ -538,7 +546,8 @@ namespace DraraTo.PV.UI.Management
 			while(!isEnd)
 			{
 				// Set on the window's own thread: Mono crashes when a control is repainted from another one.
-				_progressBar.Invoke((MethodInvoker)delegate { _progressBar.Value = currentValue; });
+				// A step still pending when the work ends does not overwrite the final value.
+				_progressBar.Invoke((MethodInvoker)delegate { if(!isEnd) _progressBar.Value = currentValue; });
 				currentValue++;
 				if(currentValue==100) currentValue = 0;
 			}

@@ -378,8 +378,12 @@ namespace DraraTo.PV.UI.Management
 				}
 				else
 				{
-					// These fields change on the shared profile before the store call, so they
-					// stay changed even if the update throws.
+					// These fields change on the shared profile before the store call; a refused
+					// update puts them back as they were.
+					string		oldName	= Vocabulary.Name, oldNote = Vocabulary.Note;
+					int			oldType	= Vocabulary.Type;
+					bool		oldAllowDuplicateTerm	= Vocabulary.AllowDuplicateTerm;
+					DateTime	oldLastDate	= Vocabulary.LastDate;
 					Vocabulary.Name	= _txtName.Text;
 					if(_rdoHierarchy.Checked)
 						Vocabulary.Type	=	0;
@@ -401,6 +405,11 @@ namespace DraraTo.PV.UI.Management
 					}
 					catch(System.Exception excp)
 					{
+						Vocabulary.Name	= oldName;
+						Vocabulary.Type	= oldType;
+						Vocabulary.AllowDuplicateTerm	= oldAllowDuplicateTerm;
+						Vocabulary.Note	= oldNote;
+						Vocabulary.LastDate	= oldLastDate;
 						System.Windows.Forms.MessageBox.Show(excp.Message);
 						_txtName.Focus();
 						return;

@@ -276,8 +276,9 @@ namespace DraraTo.PV.UI.Management
 
 			item.Text = vocabulary.Name;
 			item.Vocabulary = vocabulary;
-			// Index 2 is the Note column, so this assumes the normal three-column layout. The Type
-			// column is not refreshed.
+			// Index 1 is the Type column and 2 the Note column, the normal three-column layout;
+			// the type is shown as AddVocabulary shows it.
+			item.SubItems[1].Text = vocabulary.Type == 0 ? "Hierarchical" : "Long List";
 			item.SubItems[2].Text = vocabulary.Note;
 
 			//invoke the VocabularyChange event
