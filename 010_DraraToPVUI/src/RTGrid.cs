@@ -528,14 +528,19 @@ namespace DraraTo.PV.UI {
 					BriefConcept rconcept = (BriefConcept)rtArrayList[0];
 					DataRow aRow = null;
 
-					// With no valid current row, such as the new-row line, the picked concept is
-					// added as a new row at the end. Otherwise it replaces the concept and label
-					// of the current row. Only the first selection is used.
+					// With no valid current row, such as the new-row line, the picked concept
+					// fills the row the grid has begun adding there, or is added as a new row at
+					// the end. Otherwise it replaces the concept and label of the current row.
+					// Only the first selection is used.
 					if(currentrow >= _rtTable.Rows.Count || currentrow < 0) {  
-                        aRow = _rtTable.NewRow();
+						DataRowView rowBeingAdded = _pvDataGrid.BMB.Count > _rtTable.Rows.Count ? (DataRowView)_pvDataGrid.BMB.Current : null;
+                        aRow = rowBeingAdded != null ? rowBeingAdded.Row : _rtTable.NewRow();
 						aRow["RelatedConceptID"] = rconcept.ConceptID;
 						aRow["RelatedConceptLabel"] = rconcept.TermLabel;
-                        _rtTable.Rows.InsertAt(aRow, _rtTable.Rows.Count);
+						if(rowBeingAdded != null)
+							_pvDataGrid.BMB.EndCurrentEdit();
+						else
+							_rtTable.Rows.InsertAt(aRow, _rtTable.Rows.Count);
 					} else { 
 						aRow = _rtTable.Rows[currentrow];
 						aRow["RelatedConceptID"] = rconcept.ConceptID;

@@ -3,10 +3,12 @@ namespace DraraTo.PV.UI
 	public partial class SynonymGrid
 	{
 		/// <summary>
-		/// Deletes the row last clicked.
+		/// Deletes the grid's current row.
 		/// </summary>
 		private void _btnDelete_Click(object sender, System.EventArgs e)
 		{
+			// The row the grid has current: under Mono the cell's box may get no MouseEnter.
+			TextBox_Click(sender, e);
 			if (_selectRowIndex < 0 || _selectRowIndex >= _synonymTable.Rows.Count)
 				return;
 			_synonymTable.Rows.RemoveAt(_selectRowIndex);

@@ -1052,6 +1052,8 @@ namespace DraraTo.PV.UI
 						this._session.AvailableVocabularies.RemoveAt(i);break;
 					}
 				}
+				// Removing the selected item leaves no selection: the combo handler is off meanwhile.
+				this._bProcessCboVocabularyEvent = false;
 				for(int i=0; i<this._cboVocabulary.Items.Count; i++)
 				{
 					if(((VocabularyProfile)this._cboVocabulary.Items[i]).VocabularyID == e.Vocabulary.VocabularyID)
@@ -1059,6 +1061,7 @@ namespace DraraTo.PV.UI
 						this._cboVocabulary.Items.RemoveAt(i);break;
 					}
 				}
+				this._bProcessCboVocabularyEvent = true;
 				try
 				{
 					this._session.VAI.ClearConnections(e.Vocabulary.VocabularyID);
@@ -1107,9 +1110,11 @@ namespace DraraTo.PV.UI
 						
 						vocProf.Name = e.Vocabulary.Name;
 						// The item is removed and inserted again so the combo box shows the new
-						// Name.
+						// Name; the combo handler is off while it is out of the list.
+						this._bProcessCboVocabularyEvent = false;
 						this._cboVocabulary.Items.RemoveAt(i);
 						this._cboVocabulary.Items.Insert(i, vocProf);
+						this._bProcessCboVocabularyEvent = true;
 						this._cboVocabulary.SelectedIndex = i;
 						break;
 					}

@@ -160,17 +160,25 @@ namespace DraraTo.Tests
 		{
 			using (new TestInstall())
 			{
-				Fruit();
+				var fruit = Fruit();
+				int apple = ((BriefConcept)new LocalVocabularyAccess().FetchBriefConceptWithLabel(fruit.VocabularyID, "Apple")[0]).ConceptID;
+				new LocalVocabularyEditing().AddConcept(fruit.VocabularyID, Vocab.Concept("Bramley", apple));
 				using (var explorer = Open())
 				{
 					Tab(explorer, 2);
 					var view = In<Control>(explorer, "_vocabularyCategoryView");
 					var crumbs = In<Control>(view, "_conceptLinkPane");
 					Assert.Equal(new[] { "3D fruit", "Apple", "Banana", "Pear" }, Items(view));
+					// One of Apple's two children is deleted in the tree; Apple still opens.
+					Tab(explorer, 0);
+					Node(explorer, "Apple").Expand();
+					Select(explorer, "Cox");
+					Assert.Equal(new[] { "Confirm Dialog: Are you sure you want to delete this concept?" }, Dialogs.Answer(() => Dialogs.Click(explorer, "_btnDelete")));
+					Tab(explorer, 2);
 					var list = In<ListView>(view, "_vocabularyList", "_lsvVocabulary");
 					list.Items.Cast<ListViewItem>().Single(i => i.Text == "Apple").Selected = true;
 					Raise(list, "OnClick", EventArgs.Empty);
-					Assert.Equal(new[] { "Cox" }, Items(view));
+					Assert.Equal(new[] { "Bramley" }, Items(view));
 					Assert.Equal(new[] { "Fruit", "Apple" }, In<Panel>(crumbs, "panel1").Controls.OfType<ConceptLinkLabel>().Select(l => l.Text));
 					var root = In<Panel>(crumbs, "panel1").Controls.OfType<ConceptLinkLabel>().First();
 					Raise(root, "OnClick", EventArgs.Empty);
@@ -242,6 +250,14 @@ namespace DraraTo.Tests
 			return (System.Data.DataTable)Field(In<Control>(editor, grid), table);
 		}
 
+		/// <summary>Makes a row of a grid current, as a click on it does, and clicks the grid's Delete.</summary>
+		static void DeleteRow(Control editor, string grid, int row, string button = "_btnDelete")
+		{
+			var cells = In<DataGrid>(editor, grid, "_dataGrid");
+			cells.CurrentCell = new DataGridCell(row, cells.CurrentCell.ColumnNumber);
+			Dialogs.Click(In<Control>(editor, grid), button);
+		}
+
 		[Fact]
 		public void ConceptEditorAddsEditsAndDeletesTermsAndShowsErrorsOnRows()
 		{
@@ -258,15 +274,23 @@ namespace DraraTo.Tests
 						In<TextBox>(editor, "_txtTerm").Text = "Gala";
 						var synonyms = Table(editor, "_synonymGrid", "_synonymTable");
 						synonyms.Rows.Add(-10000, "Royal Gala");
+						synonyms.Rows.Add(-10000, "Gone");
 						synonyms.Rows.Add(-10000, " ");
+						DeleteRow(editor, "_synonymGrid", 1);
+						Table(editor, "_urlGrid", "_urlTable").Rows.Add(-10000, "http://gone.example/", "gone");
 						Table(editor, "_urlGrid", "_urlTable").Rows.Add(-10000, "", "no address");
-						// "..." opens the browser; the checked term comes back as a related term.
-						var rtGrid = In<Control>(editor, "_rtGrid");
-						Dialogs.Answer(() => rtGrid.GetType().GetMethod("btn_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rtGrid, new object[] { null, EventArgs.Empty }), browser =>
+						DeleteRow(editor, "_urlGrid", 0);
+						// "..." on the new-row line opens the browser; the checked term fills that row.
+						var rtCells = In<DataGrid>(editor, "_rtGrid", "_dataGrid");
+						editor.ActiveControl = rtCells;
+						rtCells.CurrentCell = new DataGridCell(0, 2);
+						var dots = ((DataGridTextBoxColumn)rtCells.TableStyles[0].GridColumnStyles[2]).TextBox.Controls.OfType<Button>().Single();
+						Dialogs.Answer(() => dots.PerformClick(), browser =>
 						{
 							Node(browser, "Banana").Checked = true;
 							Dialogs.Click(browser, "_btnSeleteRT");
 						});
+						editor.ActiveControl = In<Button>(editor, "_btnSave");
 						Dialogs.Click(editor, "_btnSave");
 						editor.Close();
 					});
@@ -278,11 +302,14 @@ namespace DraraTo.Tests
 					Assert.Contains("Royal Gala", detail);
 					Assert.Contains("Banana", detail);
 					Assert.DoesNotContain("no address", detail);
+					Assert.DoesNotContain("Gone", detail);
+					Assert.DoesNotContain("gone.example", detail);
 
 					shown = Dialogs.Answer(() => Dialogs.Click(explorer, "_btnEdit"), editor =>
 					{
 						Assert.Equal("Gala", In<TextBox>(editor, "_txtTerm").Text);
 						In<TextBox>(editor, "_txtTerm").Text = "Gala apple";
+						DeleteRow(editor, "_rtGrid", 0, "_bthDelete");
 						// "Pear" names two concepts: the data layer refuses it and marks the row.
 						Table(editor, "_rtGrid", "_rtTable").Rows.Add(-10000, -10000, "Pear");
 						Dialogs.Click(editor, "_btnSave");
@@ -303,6 +330,7 @@ namespace DraraTo.Tests
 					Assert.NotNull(Node(explorer, "Gala apple"));
 					Select(explorer, "Gala apple");
 					Assert.Contains("Pear", Content(In<Control>(explorer, "_vocabularyTreeView")));
+					Assert.DoesNotContain("Banana", Content(In<Control>(explorer, "_vocabularyTreeView")));
 
 					Select(explorer, "Gala apple");
 					Dialogs.Answer(() => Dialogs.Click(explorer, "_btnDelete"));
@@ -418,17 +446,19 @@ namespace DraraTo.Tests
 				Fruit();
 				using (var explorer = Open())
 				{
-					Action<Action<Form>> manage = work => Dialogs.Answer(() => Dialogs.Click(explorer, "_btnWebSearch"), manager =>
+					var messages = new System.Collections.Generic.List<string>();
+					Action<Action<Form>> manage = work => messages.AddRange(Dialogs.Answer(() => Dialogs.Click(explorer, "_btnWebSearch"), manager =>
 					{
 						if (!(manager is DraraTo.PV.UI.Management.VocabularyManger)) return;
 						work(manager);
 						manager.Close();
-					});
-					Action<Form, string, string> edit = (manager, button, name) => Dialogs.Answer(() => Dialogs.Click(manager, button), editor =>
+					}));
+					Action<Form, string, string> edit = (manager, button, name) => messages.AddRange(Dialogs.Answer(() => Dialogs.Click(manager, button), editor =>
 					{
 						In<TextBox>(editor, "_txtName").Text = name;
 						Dialogs.Click(editor, "_btnSave");
-					});
+						if (editor.Visible) editor.Close();	// a failed save leaves it open
+					}));
 					Action<Form, string> select = (manager, name) =>
 					{
 						foreach (ListViewItem item in In<ListView>(manager, "_lsvVocabulary").Items)
@@ -439,15 +469,28 @@ namespace DraraTo.Tests
 					Assert.Equal("Herbs", In<ComboBox>(explorer, "_cboVocabulary").Text);
 					Assert.Equal("Herbs", In<TreeView>(explorer, "_treVocabulary").Nodes[0].Text);
 
+					// The vocabulary shown is renamed.
+					manage(manager =>
+					{
+						select(manager, "Herbs");
+						edit(manager, "_btnEdit", "Spices");
+					});
+					Assert.Equal(new[] { "Fruit", "Spices" }, Vocabularies(explorer));
+					Assert.Equal("Spices", In<ComboBox>(explorer, "_cboVocabulary").Text);
+					Assert.Equal("Spices", In<TreeView>(explorer, "_treVocabulary").Nodes[0].Text);
+
+					// Renaming another vocabulary shows it; the vocabulary shown is deleted.
 					manage(manager =>
 					{
 						select(manager, "Fruit");
 						edit(manager, "_btnEdit", "Fruits");
-						select(manager, "Herbs");
-						Dialogs.Answer(() => Dialogs.Click(manager, "_btnDelete"));
+						select(manager, "Fruits");
+						messages.AddRange(Dialogs.Answer(() => Dialogs.Click(manager, "_btnDelete")));
 					});
-					Assert.Equal(new[] { "Fruits" }, Vocabularies(explorer));
-					Assert.Equal("Fruits", In<TreeView>(explorer, "_treVocabulary").Nodes[0].Text);
+					Assert.Equal(new[] { "Spices" }, Vocabularies(explorer));
+					Assert.Equal("Spices", In<ComboBox>(explorer, "_cboVocabulary").Text);
+					Assert.Equal("Spices", In<TreeView>(explorer, "_treVocabulary").Nodes[0].Text);
+					Assert.All(messages, m => Assert.Contains("Are you sure", m));
 				}
 			}
 		}

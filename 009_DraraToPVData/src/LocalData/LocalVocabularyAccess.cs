@@ -250,6 +250,16 @@ namespace DraraTo.PV.Data.LocalData
 					briefConcept = new BriefConcept();
 					briefConcept.ConceptID = conceptID;
 					briefConcept.TermLabel = Convert.ToString(reader["LABEL"]);
+					reader.Close();
+
+					// The number of children tells whether the concept is a leaf.
+					IDbCommand command = con.CreateCommand();
+					command.CommandText = "SELECT COUNT(*) FROM T_BT_RELS WHERE PARENT_CONC_ID = @PARENT_CONC_ID";
+					IDbDataParameter parentID = command.CreateParameter();
+					parentID.ParameterName = "@PARENT_CONC_ID";
+					parentID.Value = conceptID;
+					command.Parameters.Add(parentID);
+					briefConcept.ChildrenNumber = Convert.ToInt32(command.ExecuteScalar());
 				}
 			}
 			catch (Exception e)
