@@ -6,7 +6,7 @@ namespace FrontPageEditor
     /// <summary>
     /// CoClass makes new FPHTMLFrameSetSite() construct an FPHTMLFrameSetSiteClass.
     /// </summary>
-    [CoClass(typeof(FPHTMLFrameSetSiteClass)), Guid("AE46495D-8B76-11D1-B3BD-0060977B463D")]
+    [ComImport, CoClass(typeof(FPHTMLFrameSetSiteClass)), Guid("AE46495D-8B76-11D1-B3BD-0060977B463D")]
     public interface FPHTMLFrameSetSite : HTMLControlElementEvents_Event, IHTMLFrameSetElement
     {
     }
