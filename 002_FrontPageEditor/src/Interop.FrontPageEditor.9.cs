@@ -29,7 +29,7 @@ namespace FrontPageEditor
     {
 
         /// <summary>
-        /// Public members carry both a DispId and PreserveSig. With PreserveSig the method
+        /// Public void members carry both a DispId and PreserveSig. With PreserveSig the method
         /// signature is used exactly as written, so a failure HRESULT is not turned into a
         /// COMException here. A void method therefore gives the caller no sign that the call
         /// failed. The explicit interface versions further down lack PreserveSig, so the same call
@@ -41,19 +41,19 @@ namespace FrontPageEditor
         public virtual extern void setAttribute([In, MarshalAs(UnmanagedType.BStr)] System.String strAttributeName, [In, MarshalAs(UnmanagedType.Struct)] object AttributeValue, [In, Optional, DefaultParameterValue(1)] System.Int32 lFlags);
 
         [System.Runtime.InteropServices.DispId(-2147417610)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object getAttribute([In, MarshalAs(UnmanagedType.BStr)] System.String strAttributeName, [In, Optional, DefaultParameterValue(0)] System.Int32 lFlags);
 
         [DispId(-2147417609)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool removeAttribute([In, MarshalAs(UnmanagedType.BStr)] System.String strAttributeName, [In, Optional, DefaultParameterValue(1)] System.Int32 lFlags);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(-2147417093)]
         public virtual extern void scrollIntoView([In, Optional, MarshalAs(UnmanagedType.Struct)] object varargStart);
 
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-2147417092)]
         public virtual extern bool contains([In, MarshalAs(UnmanagedType.Interface)] IHTMLElement pChild);
 
@@ -69,7 +69,7 @@ namespace FrontPageEditor
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void click();
 
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-2147417076)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string toString();
