@@ -95,7 +95,7 @@ namespace FrontPageEditor
             {
                 // The count is taken before removal, so m == 1 means the list has just become
                 // empty.
-                int m = m_aEventSinkHelpers.Count;
+                int m = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 
                 for (int i=0; i<m; i++)
                 {
