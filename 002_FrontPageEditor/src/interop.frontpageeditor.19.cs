@@ -238,7 +238,7 @@ namespace FrontPageEditor
         /// <summary>
         /// onreadystatechange returns nothing, so the source receives no answer from this handler.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(-2147418094)]
+        [System.Runtime.InteropServices.DispIdAttribute(-609)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void onreadystatechange();
         
