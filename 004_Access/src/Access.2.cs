@@ -218,7 +218,7 @@ namespace Access
 				int tmp_nGoodIndex;
 				int tmp_nCount;
 
-				tmp_nCount = m_aEventSinkHelpers.Count;
+				tmp_nCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				tmp_nGoodIndex = -1;
 				for ( tmp_nIndex = 0 ; tmp_nIndex < tmp_nCount ; tmp_nIndex++ )
 				{
@@ -292,7 +292,7 @@ namespace Access
 				int tmp_nGoodIndex;
 				int tmp_nCount;
 
-				tmp_nCount = m_aEventSinkHelpers.Count;
+				tmp_nCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				tmp_nGoodIndex = -1;
 				for ( tmp_nIndex = 0 ; tmp_nIndex < tmp_nCount ; tmp_nIndex++ )
 				{
@@ -354,7 +354,7 @@ namespace Access
 				int tmp_nGoodIndex;
 				int tmp_nCount;
 
-				tmp_nCount = m_aEventSinkHelpers.Count;
+				tmp_nCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				tmp_nGoodIndex = -1;
 				for ( tmp_nIndex = 0 ; tmp_nIndex < tmp_nCount ; tmp_nIndex++ )
 				{
@@ -416,7 +416,7 @@ namespace Access
 				int tmp_nGoodIndex;
 				int tmp_nCount;
 
-				tmp_nCount = m_aEventSinkHelpers.Count;
+				tmp_nCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				tmp_nGoodIndex = -1;
 				for ( tmp_nIndex = 0 ; tmp_nIndex < tmp_nCount ; tmp_nIndex++ )
 				{
@@ -478,7 +478,7 @@ namespace Access
 				int tmp_nGoodIndex;
 				int tmp_nCount;
 
-				tmp_nCount = m_aEventSinkHelpers.Count;
+				tmp_nCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				tmp_nGoodIndex = -1;
 				for ( tmp_nIndex = 0 ; tmp_nIndex < tmp_nCount ; tmp_nIndex++ )
 				{
@@ -540,7 +540,7 @@ namespace Access
 				int tmp_nGoodIndex;
 				int tmp_nCount;
 
-				tmp_nCount = m_aEventSinkHelpers.Count;
+				tmp_nCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				tmp_nGoodIndex = -1;
 				for ( tmp_nIndex = 0 ; tmp_nIndex < tmp_nCount ; tmp_nIndex++ )
 				{
@@ -602,7 +602,7 @@ namespace Access
 				int tmp_nGoodIndex;
 				int tmp_nCount;
 
-				tmp_nCount = m_aEventSinkHelpers.Count;
+				tmp_nCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				tmp_nGoodIndex = -1;
 				for ( tmp_nIndex = 0 ; tmp_nIndex < tmp_nCount ; tmp_nIndex++ )
 				{
@@ -664,7 +664,7 @@ namespace Access
 				int tmp_nGoodIndex;
 				int tmp_nCount;
 
-				tmp_nCount = m_aEventSinkHelpers.Count;
+				tmp_nCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				tmp_nGoodIndex = -1;
 				for ( tmp_nIndex = 0 ; tmp_nIndex < tmp_nCount ; tmp_nIndex++ )
 				{
