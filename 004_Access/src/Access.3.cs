@@ -148,6 +148,7 @@ namespace Access
         {
             lock (this)
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; ++i)
                 {
@@ -202,6 +203,7 @@ namespace Access
         {
             lock (this)
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; ++i)
                 {
@@ -245,6 +247,7 @@ namespace Access
         {
             lock (this)
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; ++i)
                 {
@@ -288,6 +291,7 @@ namespace Access
         {
             lock (this)
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; ++i)
                 {
@@ -331,6 +335,7 @@ namespace Access
         {
             lock (this)
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; ++i)
                 {
