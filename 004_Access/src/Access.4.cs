@@ -145,7 +145,7 @@ namespace Access
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    int numEventSinkHelpers = m_aEventSinkHelpers.Count;
+                    int numEventSinkHelpers = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 
                     // The bound is the count taken before removal. This stays safe because the
                     // loop breaks right after its single RemoveAt. Only the first helper whose
@@ -216,7 +216,7 @@ namespace Access
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    int numEventSinkHelpers = m_aEventSinkHelpers.Count;
+                    int numEventSinkHelpers = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 
                     for (int index = 0; index < numEventSinkHelpers; index++)
                     {
