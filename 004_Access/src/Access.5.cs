@@ -94,7 +94,7 @@ namespace Access {
 			try {
 				// Count is read before RemoveAt, and the loop breaks right after a removal, so the
 				// shortened list is never indexed with the old count.
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
 				int i = 0;
 				for (; (i < count); i = (i + 1)) {
 					_OptionGroupEvents_SinkHelper sink = ((_OptionGroupEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -145,7 +145,7 @@ namespace Access {
 		public void remove_MouseMove(_OptionGroupEvents_MouseMoveEventHandler a) {
 			System.Threading.Monitor.Enter(this);
 			try {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
 				int i = 0;
 				for (; (i < count); i = (i + 1)) {
 					_OptionGroupEvents_SinkHelper sink = ((_OptionGroupEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -189,7 +189,7 @@ namespace Access {
 		public void remove_MouseDown(_OptionGroupEvents_MouseDownEventHandler a) {
 			System.Threading.Monitor.Enter(this);
 			try {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
 				int i = 0;
 				for (; (i < count); i = (i + 1)) {
 					_OptionGroupEvents_SinkHelper sink = ((_OptionGroupEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -233,7 +233,7 @@ namespace Access {
 		public void remove_DblClick(_OptionGroupEvents_DblClickEventHandler a) {
 			System.Threading.Monitor.Enter(this);
 			try {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
 				int i = 0;
 				for (; (i < count); i = (i + 1)) {
 					_OptionGroupEvents_SinkHelper sink = ((_OptionGroupEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -277,7 +277,7 @@ namespace Access {
 		public void remove_Click(_OptionGroupEvents_ClickEventHandler a) {
 			System.Threading.Monitor.Enter(this);
 			try {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
 				int i = 0;
 				for (; (i < count); i = (i + 1)) {
 					_OptionGroupEvents_SinkHelper sink = ((_OptionGroupEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -321,7 +321,7 @@ namespace Access {
 		public void remove_Exit(_OptionGroupEvents_ExitEventHandler a) {
 			System.Threading.Monitor.Enter(this);
 			try {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
 				int i = 0;
 				for (; (i < count); i = (i + 1)) {
 					_OptionGroupEvents_SinkHelper sink = ((_OptionGroupEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -365,7 +365,7 @@ namespace Access {
 		public void remove_Enter(_OptionGroupEvents_EnterEventHandler a) {
 			System.Threading.Monitor.Enter(this);
 			try {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
 				int i = 0;
 				for (; (i < count); i = (i + 1)) {
 					_OptionGroupEvents_SinkHelper sink = ((_OptionGroupEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -409,7 +409,7 @@ namespace Access {
 		public void remove_AfterUpdate(_OptionGroupEvents_AfterUpdateEventHandler a) {
 			System.Threading.Monitor.Enter(this);
 			try {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
 				int i = 0;
 				for (; (i < count); i = (i + 1)) {
 					_OptionGroupEvents_SinkHelper sink = ((_OptionGroupEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -453,7 +453,7 @@ namespace Access {
 		public void remove_BeforeUpdate(_OptionGroupEvents_BeforeUpdateEventHandler a) {
 			System.Threading.Monitor.Enter(this);
 			try {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
 				int i = 0;
 				for (; (i < count); i = (i + 1)) {
 					_OptionGroupEvents_SinkHelper sink = ((_OptionGroupEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
