@@ -65,11 +65,11 @@ namespace Access
             System.Threading.Monitor.Enter(this);
             try
             {
-                // The list is null before the first add and again after the last remove, so this
-                // needs at least one live registration. len is read before RemoveAt shrinks the
+                // The list is null before the first add and again after the last remove, and then
+                // len is 0 so nothing is matched. len is read before RemoveAt shrinks the
                 // list. It is only used again after a match, where the loop breaks at once, so the
                 // stale count never indexes past the end.
-                int len = m_aEventSinkHelpers.Count;
+                int len = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < len; i++)
                 {
                     _PageEvents_SinkHelper _PageEvents_SinkHelper = (_PageEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -127,7 +127,7 @@ namespace Access
             System.Threading.Monitor.Enter(this);
             try
             {
-                int len = m_aEventSinkHelpers.Count;
+                int len = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < len; i++)
                 {
                     _PageEvents_SinkHelper _PageEvents_SinkHelper = (_PageEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -174,7 +174,7 @@ namespace Access
             System.Threading.Monitor.Enter(this);
             try
             {
-                int len = m_aEventSinkHelpers.Count;
+                int len = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < len; i++)
                 {
                     _PageEvents_SinkHelper _PageEvents_SinkHelper = (_PageEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -221,7 +221,7 @@ namespace Access
             System.Threading.Monitor.Enter(this);
             try
             {
-                int len = m_aEventSinkHelpers.Count;
+                int len = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < len; i++)
                 {
                     _PageEvents_SinkHelper _PageEvents_SinkHelper = (_PageEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -268,7 +268,7 @@ namespace Access
             System.Threading.Monitor.Enter(this);
             try
             {
-                int len = m_aEventSinkHelpers.Count;
+                int len = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < len; i++)
                 {
                     _PageEvents_SinkHelper _PageEvents_SinkHelper = (_PageEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -455,7 +455,7 @@ namespace Access
             System.Threading.Monitor.Enter(this);
             try
             {
-                int len = m_aEventSinkHelpers.Count;
+                int len = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < len; i++)
                 {
                     _ToggleButtonInOptionEvents_SinkHelper _ToggleButtonInOptionEvents_SinkHelper = (_ToggleButtonInOptionEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -506,7 +506,7 @@ namespace Access
             System.Threading.Monitor.Enter(this);
             try
             {
-                int len = m_aEventSinkHelpers.Count;
+                int len = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < len; i++)
                 {
                     _ToggleButtonInOptionEvents_SinkHelper _ToggleButtonInOptionEvents_SinkHelper = (_ToggleButtonInOptionEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -553,7 +553,7 @@ namespace Access
             System.Threading.Monitor.Enter(this);
             try
             {
-                int len = m_aEventSinkHelpers.Count;
+                int len = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < len; i++)
                 {
                     _ToggleButtonInOptionEvents_SinkHelper _ToggleButtonInOptionEvents_SinkHelper = (_ToggleButtonInOptionEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -600,7 +600,7 @@ namespace Access
             System.Threading.Monitor.Enter(this);
             try
             {
-                int len = m_aEventSinkHelpers.Count;
+                int len = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < len; i++)
                 {
                     _ToggleButtonInOptionEvents_SinkHelper _ToggleButtonInOptionEvents_SinkHelper = (_ToggleButtonInOptionEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -647,7 +647,7 @@ namespace Access
             System.Threading.Monitor.Enter(this);
             try
             {
-                int len = m_aEventSinkHelpers.Count;
+                int len = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < len; i++)
                 {
                     _ToggleButtonInOptionEvents_SinkHelper _ToggleButtonInOptionEvents_SinkHelper = (_ToggleButtonInOptionEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -694,7 +694,7 @@ namespace Access
             System.Threading.Monitor.Enter(this);
             try
             {
-                int len = m_aEventSinkHelpers.Count;
+                int len = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < len; i++)
                 {
                     _ToggleButtonInOptionEvents_SinkHelper _ToggleButtonInOptionEvents_SinkHelper = (_ToggleButtonInOptionEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -741,7 +741,7 @@ namespace Access
             System.Threading.Monitor.Enter(this);
             try
             {
-                int len = m_aEventSinkHelpers.Count;
+                int len = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < len; i++)
                 {
                     _ToggleButtonInOptionEvents_SinkHelper _ToggleButtonInOptionEvents_SinkHelper = (_ToggleButtonInOptionEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -788,7 +788,7 @@ namespace Access
             System.Threading.Monitor.Enter(this);
             try
             {
-                int len = m_aEventSinkHelpers.Count;
+                int len = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < len; i++)
                 {
                     _ToggleButtonInOptionEvents_SinkHelper _ToggleButtonInOptionEvents_SinkHelper = (_ToggleButtonInOptionEvents_SinkHelper)m_aEventSinkHelpers[i];
