@@ -178,6 +178,8 @@ namespace Access
           // count is read before RemoveAt, so count <= 1 below means the list was just emptied.
           // For example, with a LostFocus sink and a GotFocus sink, removing LostFocus sees count
           // 2 and keeps the connection. Removing GotFocus then sees count 1 and releases it.
+          if (m_aEventSinkHelpers == null)
+            return;
           int count = m_aEventSinkHelpers.Count;
 
           for (int index = 0; index < count; index++)
