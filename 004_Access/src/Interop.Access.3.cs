@@ -143,6 +143,10 @@ namespace Access
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
 				// This count is taken before RemoveAt. A value of 1 therefore means the list is
 				// now empty.
 				int count = m_aEventSinkHelpers.Count;
@@ -327,6 +331,8 @@ namespace Access
             Monitor.Enter((object)this);
             try
             {
+                if (this.m_aEventSinkHelpers == null)
+                    return;
                 int count = this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 // With no helpers there is nothing to unadvise.
