@@ -251,7 +251,7 @@ namespace Access
                 // A handler with no matching sink leaves everything untouched. Matching uses
                 // delegate equality, so a different delegate instance for the same target and
                 // method still matches.
-                int helperCount = m_aEventSinkHelpers.Count;
+                int helperCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 
                 for (int i = 0; i < helperCount; i++)
                 {
@@ -317,7 +317,7 @@ namespace Access
         {
             lock (this)
             {
-                int helperCount = m_aEventSinkHelpers.Count;
+                int helperCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 
                 for (int i = 0; i < helperCount; i++)
                 {
@@ -365,7 +365,7 @@ namespace Access
         {
             lock (this)
             {
-                int helperCount = m_aEventSinkHelpers.Count;
+                int helperCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 
                 for (int i = 0; i < helperCount; i++)
                 {
@@ -413,7 +413,7 @@ namespace Access
         {
             lock (this)
             {
-                int helperCount = m_aEventSinkHelpers.Count;
+                int helperCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 
                 for (int i = 0; i < helperCount; i++)
                 {
@@ -461,7 +461,7 @@ namespace Access
         {
             lock (this)
             {
-                int helperCount = m_aEventSinkHelpers.Count;
+                int helperCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 
                 for (int i = 0; i < helperCount; i++)
                 {
@@ -509,7 +509,7 @@ namespace Access
         {
             lock (this)
             {
-                int helperCount = m_aEventSinkHelpers.Count;
+                int helperCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 
                 for (int i = 0; i < helperCount; i++)
                 {
@@ -557,7 +557,7 @@ namespace Access
         {
             lock (this)
             {
-                int helperCount = m_aEventSinkHelpers.Count;
+                int helperCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 
                 for (int i = 0; i < helperCount; i++)
                 {
@@ -719,7 +719,7 @@ namespace Access
         {
             lock (this)
             {
-                int helperCount = m_aEventSinkHelpers.Count;
+                int helperCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 
                 for (int i = 0; i < helperCount; i++)
                 {
@@ -767,7 +767,7 @@ namespace Access
         {
             lock (this)
             {
-                int helperCount = m_aEventSinkHelpers.Count;
+                int helperCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 
                 for (int i = 0; i < helperCount; i++)
                 {
@@ -815,7 +815,7 @@ namespace Access
         {
             lock (this)
             {
-                int helperCount = m_aEventSinkHelpers.Count;
+                int helperCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 
                 for (int i = 0; i < helperCount; i++)
                 {
