@@ -96,7 +96,7 @@ namespace Access {
             try {
                 // The count is read before any removal. Below, it serves both as the loop bound
                 // and as the test for "this was the last sink".
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int i = 0;
                 for (; (i < count); i = (i + 1)) {
                     Access._ComboBoxEvents_SinkHelper helper = ((Access._ComboBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -162,7 +162,7 @@ namespace Access {
         public void remove_Dirty(Access._ComboBoxEvents_DirtyEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int i = 0;
                 for (; (i < count); i = (i + 1)) {
                     Access._ComboBoxEvents_SinkHelper helper = ((Access._ComboBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -211,7 +211,7 @@ namespace Access {
         public void remove_KeyUp(Access._ComboBoxEvents_KeyUpEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int i = 0;
                 for (; (i < count); i = (i + 1)) {
                     Access._ComboBoxEvents_SinkHelper helper = ((Access._ComboBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -260,7 +260,7 @@ namespace Access {
         public void remove_KeyPress(Access._ComboBoxEvents_KeyPressEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int i = 0;
                 for (; (i < count); i = (i + 1)) {
                     Access._ComboBoxEvents_SinkHelper helper = ((Access._ComboBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -309,7 +309,7 @@ namespace Access {
         public void remove_KeyDown(Access._ComboBoxEvents_KeyDownEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int i = 0;
                 for (; (i < count); i = (i + 1)) {
                     Access._ComboBoxEvents_SinkHelper helper = ((Access._ComboBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -358,7 +358,7 @@ namespace Access {
         public void remove_MouseUp(Access._ComboBoxEvents_MouseUpEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int i = 0;
                 for (; (i < count); i = (i + 1)) {
                     Access._ComboBoxEvents_SinkHelper helper = ((Access._ComboBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -408,7 +408,7 @@ namespace Access {
         public void remove_MouseMove(Access._ComboBoxEvents_MouseMoveEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int i = 0;
                 for (; (i < count); i = (i + 1)) {
                     Access._ComboBoxEvents_SinkHelper helper = ((Access._ComboBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -457,7 +457,7 @@ namespace Access {
         public void remove_MouseDown(Access._ComboBoxEvents_MouseDownEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int i = 0;
                 for (; (i < count); i = (i + 1)) {
                     Access._ComboBoxEvents_SinkHelper helper = ((Access._ComboBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -506,7 +506,7 @@ namespace Access {
         public void remove_DblClick(Access._ComboBoxEvents_DblClickEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int i = 0;
                 for (; (i < count); i = (i + 1)) {
                     Access._ComboBoxEvents_SinkHelper helper = ((Access._ComboBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -555,7 +555,7 @@ namespace Access {
         public void remove_Click(Access._ComboBoxEvents_ClickEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int i = 0;
                 for (; (i < count); i = (i + 1)) {
                     Access._ComboBoxEvents_SinkHelper helper = ((Access._ComboBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -604,7 +604,7 @@ namespace Access {
         public void remove_LostFocus(Access._ComboBoxEvents_LostFocusEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int i = 0;
                 for (; (i < count); i = (i + 1)) {
                     Access._ComboBoxEvents_SinkHelper helper = ((Access._ComboBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -653,7 +653,7 @@ namespace Access {
         public void remove_GotFocus(Access._ComboBoxEvents_GotFocusEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int i = 0;
                 for (; (i < count); i = (i + 1)) {
                     Access._ComboBoxEvents_SinkHelper helper = ((Access._ComboBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -702,7 +702,7 @@ namespace Access {
         public void remove_Exit(Access._ComboBoxEvents_ExitEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int i = 0;
                 for (; (i < count); i = (i + 1)) {
                     Access._ComboBoxEvents_SinkHelper helper = ((Access._ComboBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -751,7 +751,7 @@ namespace Access {
         public void remove_Enter(Access._ComboBoxEvents_EnterEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int i = 0;
                 for (; (i < count); i = (i + 1)) {
                     Access._ComboBoxEvents_SinkHelper helper = ((Access._ComboBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -800,7 +800,7 @@ namespace Access {
         public void remove_NotInList(Access._ComboBoxEvents_NotInListEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int i = 0;
                 for (; (i < count); i = (i + 1)) {
                     Access._ComboBoxEvents_SinkHelper helper = ((Access._ComboBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -849,7 +849,7 @@ namespace Access {
         public void remove_Change(Access._ComboBoxEvents_ChangeEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int i = 0;
                 for (; (i < count); i = (i + 1)) {
                     Access._ComboBoxEvents_SinkHelper helper = ((Access._ComboBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -898,7 +898,7 @@ namespace Access {
         public void remove_AfterUpdate(Access._ComboBoxEvents_AfterUpdateEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int i = 0;
                 for (; (i < count); i = (i + 1)) {
                     Access._ComboBoxEvents_SinkHelper helper = ((Access._ComboBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -947,7 +947,7 @@ namespace Access {
         public void remove_BeforeUpdate(Access._ComboBoxEvents_BeforeUpdateEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int i = 0;
                 for (; (i < count); i = (i + 1)) {
                     Access._ComboBoxEvents_SinkHelper helper = ((Access._ComboBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
