@@ -109,7 +109,7 @@ namespace Access
             {
                 // Count is read once before the loop. The loop stops at the first match, so
                 // RemoveAt never shifts an index the loop still uses.
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count))
                 {
@@ -180,7 +180,7 @@ namespace Access
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count))
                 {
@@ -245,7 +245,7 @@ namespace Access
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count))
                 {
@@ -310,7 +310,7 @@ namespace Access
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count))
                 {
@@ -375,7 +375,7 @@ namespace Access
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count))
                 {
