@@ -215,7 +215,7 @@ namespace Access {
             try {
                 // The count is read before removal. The loop breaks right after RemoveAt, so the
                 // shifted indices are never read.
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 for (
                 ; (i < numEventSinkHelpers); 
@@ -274,7 +274,7 @@ namespace Access {
         public void remove_MouseMove(Access._ObjectFrameEvents_MouseMoveEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 for (
                 ; (i < numEventSinkHelpers); 
@@ -327,7 +327,7 @@ namespace Access {
         public void remove_MouseDown(Access._ObjectFrameEvents_MouseDownEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 for (
                 ; (i < numEventSinkHelpers); 
@@ -380,7 +380,7 @@ namespace Access {
         public void remove_DblClick(Access._ObjectFrameEvents_DblClickEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 for (
                 ; (i < numEventSinkHelpers); 
@@ -433,7 +433,7 @@ namespace Access {
         public void remove_Click(Access._ObjectFrameEvents_ClickEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 for (
                 ; (i < numEventSinkHelpers); 
@@ -486,7 +486,7 @@ namespace Access {
         public void remove_LostFocus(Access._ObjectFrameEvents_LostFocusEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 for (
                 ; (i < numEventSinkHelpers); 
@@ -539,7 +539,7 @@ namespace Access {
         public void remove_GotFocus(Access._ObjectFrameEvents_GotFocusEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 for (
                 ; (i < numEventSinkHelpers); 
@@ -592,7 +592,7 @@ namespace Access {
         public void remove_Exit(Access._ObjectFrameEvents_ExitEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 for (
                 ; (i < numEventSinkHelpers); 
@@ -645,7 +645,7 @@ namespace Access {
         public void remove_Enter(Access._ObjectFrameEvents_EnterEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 for (
                 ; (i < numEventSinkHelpers); 
@@ -698,7 +698,7 @@ namespace Access {
         public void remove_Updated(Access._ObjectFrameEvents_UpdatedEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 for (
                 ; (i < numEventSinkHelpers); 
