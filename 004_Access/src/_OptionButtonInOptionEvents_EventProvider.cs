@@ -76,7 +76,7 @@ internal sealed partial class _OptionButtonInOptionEvents_EventProvider : _Optio
 		lock (this) 
         {
             // Count before removal; the c <= 1 test below depends on it.
-            int c = m_aEventSinkHelpers.Count;
+            int c = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
             
             for(int index = 0; index < c; index++)
             {
@@ -146,7 +146,7 @@ internal sealed partial class _OptionButtonInOptionEvents_EventProvider : _Optio
 	{
 		lock (this) 
         {
-            int c = m_aEventSinkHelpers.Count;
+            int c = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
             
             for(int index = 0; index < c; index++)
             {
@@ -207,7 +207,7 @@ internal sealed partial class _OptionButtonInOptionEvents_EventProvider : _Optio
 		lock (this) 
         {
             // Measured before RemoveAt, so a value of 1 means this call empties the list.
-            int c = m_aEventSinkHelpers.Count;
+            int c = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
             
             for(int index = 0; index < c; index++)
             {
@@ -267,7 +267,7 @@ internal sealed partial class _OptionButtonInOptionEvents_EventProvider : _Optio
 	{
 		lock (this) 
         {
-            int c = m_aEventSinkHelpers.Count;
+            int c = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
             
             for(int index = 0; index < c; index++)
             {
@@ -329,7 +329,7 @@ internal sealed partial class _OptionButtonInOptionEvents_EventProvider : _Optio
 	{
 		lock (this) 
         {
-            int c = m_aEventSinkHelpers.Count;
+            int c = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
             
             for(int index = 0; index < c; index++)
             {
@@ -389,7 +389,7 @@ internal sealed partial class _OptionButtonInOptionEvents_EventProvider : _Optio
 	{
 		lock (this) 
         {
-            int c = m_aEventSinkHelpers.Count;
+            int c = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
             
             for(int index = 0; index < c; index++)
             {
@@ -450,7 +450,7 @@ internal sealed partial class _OptionButtonInOptionEvents_EventProvider : _Optio
 	{
 		lock (this) 
         {
-            int c = m_aEventSinkHelpers.Count;
+            int c = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
             
             for(int index = 0; index < c; index++)
             {
@@ -510,7 +510,7 @@ internal sealed partial class _OptionButtonInOptionEvents_EventProvider : _Optio
 	{
 		lock (this) 
         {
-            int c = m_aEventSinkHelpers.Count;
+            int c = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
             
             for(int index = 0; index < c; index++)
             {
