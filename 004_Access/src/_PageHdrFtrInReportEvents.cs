@@ -19,14 +19,14 @@ namespace Access
 		/// be changed; both are marshalled as 16-bit values.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void Format([MarshalAs(UnmanagedType.I2)] ref short Cancel, [MarshalAs(UnmanagedType.I2)][In][Out] ref short FormatCount);
+		void Format([MarshalAs(UnmanagedType.I2)] out short Cancel, [MarshalAs(UnmanagedType.I2)][In][Out] ref short FormatCount);
 		
 		/// <summary>
 		/// Cancel and PrintCount are marshalled as 16-bit values and follow the same out and
 		/// by-reference pattern as Format.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void Print([MarshalAs(UnmanagedType.I2)] ref short Cancel, [In][Out][MarshalAs(UnmanagedType.I2)] ref short PrintCount);
+		void Print([MarshalAs(UnmanagedType.I2)] out short Cancel, [In][Out][MarshalAs(UnmanagedType.I2)] ref short PrintCount);
 	}
 
 	/// <summary>

@@ -18,18 +18,20 @@ namespace Access
 
         /// <summary>
         /// Cancel is passed on as an out argument, so the handler must assign it. With no handler,
-        /// Cancel and FormatCount keep the values the caller passed.
+        /// Cancel is zero and FormatCount keeps the value the caller passed.
         /// </summary>
-        public void Format(ref short Cancel, ref short FormatCount)
+        public void Format(out short Cancel, ref short FormatCount)
         {
+            Cancel = 0;
             if (this.m_FormatDelegate != null)
             {
                 this.m_FormatDelegate(out Cancel, ref FormatCount);
             }
         }
 
-        public void Print(ref short Cancel, ref short PrintCount)
+        public void Print(out short Cancel, ref short PrintCount)
         {
+            Cancel = 0;
             if (this.m_PrintDelegate != null)
             {
                 this.m_PrintDelegate(out Cancel, ref PrintCount);
