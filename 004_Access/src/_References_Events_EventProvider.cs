@@ -56,7 +56,7 @@ internal sealed partial class _References_Events_EventProvider : _References_Eve
 	{
 		lock (this) 
         {
-            int c = m_aEventSinkHelpers.Count;
+            int c = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
             
             for(int index = 0; index < c; index++)
             {
@@ -106,7 +106,7 @@ internal sealed partial class _References_Events_EventProvider : _References_Eve
 	{
 		lock (this) 
         {
-            int c = m_aEventSinkHelpers.Count;
+            int c = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
             
             for(int index = 0; index < c; index++)
             {
