@@ -110,7 +110,7 @@ namespace FrontPage
             System.Threading.Monitor.Enter(this);
             try
             {
-                int HelperCount = m_aEventSinkHelpers.Count;
+                int HelperCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 // HelperCount is read once, before any removal. That holds only because the loop
                 // breaks right after RemoveAt, so no index is visited after the list shrinks.
                 for (int i = 0; i < HelperCount; i++)
@@ -450,6 +450,26 @@ namespace FrontPage
         /// </summary>
         public void Dispose()
         {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int HelperCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < HelperCount; i++)
+                    {
+                        _IWebEvents_SinkHelper TmpHelper = (_IWebEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(TmpHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }
@@ -544,7 +564,7 @@ namespace FrontPage
             System.Threading.Monitor.Enter(this);
             try
             {
-                int HelperCount = m_aEventSinkHelpers.Count;
+                int HelperCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 // Safe with a cached count only because the loop breaks right after RemoveAt.
                 for (int i = 0; i < HelperCount; i++)
                 {
@@ -937,6 +957,26 @@ namespace FrontPage
         /// </summary>
         public void Dispose()
         {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int HelperCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < HelperCount; i++)
+                    {
+                        _IWebWindowEvents_SinkHelper TmpHelper = (_IWebWindowEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(TmpHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }
