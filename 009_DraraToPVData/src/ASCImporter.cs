@@ -259,6 +259,9 @@ namespace DraraTo.PV.Data {
 	
         private void processConceptFirstTime(Concept concept)
         {
+            if(concept.Terms.Count == 0)
+                return;
+
             IDbCommand cmd  = _con.CreateCommand();
             
             Term conceptRootTerm = (Term)concept.Terms[0];
@@ -289,6 +292,9 @@ namespace DraraTo.PV.Data {
 
         private void processConceptSecondTime(Concept concept)
         {
+            if(concept.Terms.Count == 0)
+                return;
+
             IDbCommand cmd = _con.CreateCommand();
             
             Term conceptRootTerm = (Term)concept.Terms[0];
@@ -298,6 +304,7 @@ namespace DraraTo.PV.Data {
             
 
             concept.ConceptID = this._vdp.fetchConceptID(_con, ((Term)concept.Terms[0]).Label);
+            int insertedBTs = 0;
 
             for(int i=0; i<concept.BTs.Count; i++)
             {
@@ -308,11 +315,12 @@ namespace DraraTo.PV.Data {
                 {
                     bt.BTID = this._vdp.NextAutoNo(cmd, DataConstants.RET_BT);
                     this._vdp.insertBTRecord(cmd, concept.ConceptID, bt);
+                    insertedBTs++;
                 }
             }
 
             // setup its parent to root
-            if(concept.BTs.Count == 0)
+            if(insertedBTs == 0)
             {
                 BT bt = new BT();
                 bt.ParentID      = _rootConcept.ConceptID;
@@ -324,6 +332,8 @@ namespace DraraTo.PV.Data {
             {
                 RT rt = (RT)concept.RTs[i];
                 rt.RelatedConceptID = this._vdp.fetchConceptID(_con,rt.RelatedConceptLabel);
+                if(rt.RelatedConceptID == DataConstants.UNKNOWN_INT_VALUE)
+                    continue;
                 
                 rt.RTID = this._vdp.NextAutoNo(cmd, DataConstants.RET_RT);
                 this._vdp.insertRTRecord(cmd,concept.ConceptID,rt.RTID,rt.RelatedConceptID);
@@ -389,6 +399,9 @@ namespace DraraTo.PV.Data {
                 }
             }
                 
+            if(s_Colon[1] == "1" && s_Tab[1] == "0")
+                return s_Colon[0];
+
             return null;
         }
     }
@@ -595,7 +608,7 @@ namespace DraraTo.PV.Data {
                     System.Xml.XmlElement elm_root = doc.DocumentElement;
             
                     System.Xml.XmlElement elm_tmp  = (System.Xml.XmlElement)elm_root.SelectSingleNode("db_type");
-                    if(elm_tmp.InnerText != null)
+                    if(elm_tmp.InnerText.Trim() != "")
                         this._dbConnector.DBType = int.Parse(elm_tmp.InnerText);
                 
                     elm_tmp = (System.Xml.XmlElement)elm_root.SelectSingleNode("db_name");
@@ -605,7 +618,7 @@ namespace DraraTo.PV.Data {
                     this._dbConnector.DBServer = elm_tmp.InnerText;     
 
                     elm_tmp = (System.Xml.XmlElement)elm_root.SelectSingleNode("db_port");
-                    if(elm_tmp.InnerText != null)
+                    if(elm_tmp.InnerText.Trim() != "")
                         this._dbConnector.DBPort = int.Parse(elm_tmp.InnerText);
                                
                     elm_tmp = (System.Xml.XmlElement)elm_root.SelectSingleNode("db_user");
@@ -615,7 +628,7 @@ namespace DraraTo.PV.Data {
                     this._dbConnector.DBPassword = elm_tmp.InnerText; 
 
                     elm_tmp = (System.Xml.XmlElement)elm_root.SelectSingleNode("db_max_connection_count");
-                    if(elm_tmp.InnerText != null)
+                    if(elm_tmp.InnerText.Trim() != "")
                         this._dbConnector.DBMaxConnectionCount = int.Parse(elm_tmp.InnerText);
                 
         

@@ -177,6 +177,14 @@ namespace DraraTo.Tests
 				Assert.Equal("Apple,Pear", Vocab.Labels(children));
 				var apple = access.FetchConcept(profile.VocabularyID, ((BriefConcept)children[0]).ConceptID);
 				Assert.Equal("Pear", ((RT)apple.RTs[0]).RelatedConceptLabel);
+
+				// a colon file written with spaces, with a broader term it does not hold, ending in blank lines
+				var spaced = Vocab.Create("Spaced");
+				File.WriteAllText(file, string.Join("\n", "@@@", "TERM: Green apple", "BT: Nowhere", "RT: Nothing", "@@@", "", ""));
+				new ASCImporter().importData(file, spaced, new TagMap("import"));
+				access = new LocalVocabularyAccess();
+				var spacedTop = access.FetchChildBriefConcepts(spaced.VocabularyID, spaced.RootConceptID, -10000, -10000);
+				Assert.Equal("Green apple", Vocab.Labels(spacedTop));
 			}
 		}
 	
