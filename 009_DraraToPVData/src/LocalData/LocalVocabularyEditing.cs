@@ -549,8 +549,8 @@ namespace DraraTo.PV.Data.LocalData
             if (executeDelBT)
             {
                 // When the concept is removed, its children are re-attached to its own parent so
-                // the hierarchy is not broken; a root with no parent (-10000) leaves its child BT
-                // rows untouched.
+                // the hierarchy is not broken; a root with no parent (-10000) has its child BT
+                // rows removed, so its children become top-level concepts.
                 int parentID = DataProcessor.FetchIntValue(command, fetchDelChildBTparentIDSQL);
                 if (parentID != -10000)
                 {
@@ -558,6 +558,16 @@ namespace DraraTo.PV.Data.LocalData
                     // row is deleted, and both follow the parent lookup above.
                     updateDelChildBTparentIDSQL = updateDelChildBTparentIDSQL.Replace("?", Convert.ToString(parentID));
                     arraylist.Add(updateDelChildBTparentIDSQL);
+                }
+                else
+                {
+                    command.CommandText = "DELETE FROM T_BT_RELS WHERE PARENT_CONC_ID = @PARENT_CONC_ID";
+                    IDbDataParameter parent = command.CreateParameter();
+                    parent.ParameterName = "@PARENT_CONC_ID";
+                    parent.Value = conceptID;
+                    command.Parameters.Add(parent);
+                    command.ExecuteNonQuery();
+                    command.Parameters.Clear();
                 }
                 arraylist.Add(delDelChildBTparentIDSQL);
             }
