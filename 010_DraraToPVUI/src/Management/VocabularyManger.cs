@@ -402,6 +402,8 @@ namespace DraraTo.PV.UI.Management
 		/// <param name="currentVocabulary"></param>
 		private void _addTrashedVocabulary(VocabularyProfile currentVocabulary)
 		{
+			if( _alTrashedVocabularies == null )
+				_alTrashedVocabularies = new ArrayList();
 			_alTrashedVocabularies.Add(currentVocabulary);
 			_isRecyclebinEmpty(); 
 		}
