@@ -304,9 +304,15 @@ namespace DraraTo.PV.UI
 			
 			// Checks run in order, and the first failure shows a message and focuses its field.
 			// The dialog stays open until all checks pass.
+			int pageNumber;
 			if(_txtPageNumber.Text.Trim().Equals(""))
 			{
 				System.Windows.Forms.MessageBox.Show("Number of the terms displayed per page cannot be empty.");
+				_txtPageNumber.Focus(); 
+			}
+			else if(!int.TryParse(_txtPageNumber.Text.Trim(), out pageNumber))
+			{
+				System.Windows.Forms.MessageBox.Show("Number of the terms displayed per page must be a number.");
 				_txtPageNumber.Focus(); 
 			}
 			else if(int.Parse(_txtPageNumber.Text.Trim()) == 0)
@@ -336,6 +342,8 @@ namespace DraraTo.PV.UI
 				// failed save leaves it unchanged and the dialog open.
 				if(m_XML.SaveOptions(options))
 				{
+					if(_options == null)
+						_options = options;
 					_options.IsEdit = options.IsEdit;
 					_options.PageNumber = options.PageNumber;
 					_options.TermSeparator = options.TermSeparator;
