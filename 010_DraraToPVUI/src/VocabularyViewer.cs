@@ -466,6 +466,7 @@ namespace DraraTo.PV.UI
 		{
 			ArrayList alConcepts=null;
 			int nParentID=-10000;
+			bool bDeleted = false;
 			
 			if (editType == 3)
 			{
@@ -486,6 +487,7 @@ namespace DraraTo.PV.UI
 						// The finally block puts the cursor back even if the delete throws.
 						Cursor.Current = Cursors.AppStarting;
 						_session.VEI.DeleteConcept(_currentVocabulary.VocabularyID, briefConcept.ConceptID);
+						bDeleted = true;
 					}
 					finally
 					{
@@ -539,11 +541,11 @@ namespace DraraTo.PV.UI
 			_setCurrentViewFocus();
 
 			// Edits refresh the current view and update the others. Deletes run through OnUpdateUI
-			// even when the delete failed and the error was shown.
+			// only when the delete succeeded.
 			if (editType == 1)
 				_concept_Reflash(briefConcept);
 
-			else if (editType == 3)
+			else if (editType == 3 && bDeleted)
 			{
 				UpdateUIEventArgs ev = new UpdateUIEventArgs();
 				ev.ParentID=nParentID;
