@@ -226,7 +226,7 @@ namespace DraraTo.PV.UI
 				XmlNodeList term_separators = option.GetElementsByTagName("term_separator");
 				if(term_separators!=null && term_separators.Count>0){
 					XmlElement ts = (XmlElement)term_separators[0];
-					ts.FirstChild.Value = op.TermSeparator;
+					ts.InnerText = op.TermSeparator;
 				}
 				else
 				{
