@@ -340,7 +340,7 @@ namespace DraraTo.PV.UI{
 			for(int i = 2;i<panel1.Controls.Count;i++){
 				LetterLinkLabel ll2 = (LetterLinkLabel)panel1.Controls[i];
 				char ch = (char)ll2.Letter;
-				if(ch > letter)
+				if(ch > letter || ch == '@')
 					return i;
 			}
 			return panel1.Controls.Count;

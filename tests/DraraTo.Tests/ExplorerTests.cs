@@ -151,6 +151,12 @@ namespace DraraTo.Tests
 					var number = In<Panel>(letters, "panel1").Controls.OfType<LetterLinkLabel>().Single(l => l.Text == "Number");
 					Raise(number, "OnClick", EventArgs.Empty);
 					Assert.Equal(new[] { "3D fruit" }, Items(view));
+
+					// a letter linked while a query link is shown goes before it, so the next search replaces it
+					Search(explorer, "apple");
+					((LetterLinkPane)letters).UpdateLetterLink('W', true);
+					Search(explorer, "pear");
+					Assert.Equal(new[] { "F", "P", "W", "pear" }, Links(letters).Skip(5));
 				}
 			}
 		}
