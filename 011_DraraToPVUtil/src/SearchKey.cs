@@ -110,7 +110,10 @@ namespace DraraTo.PV.Util
 				else if(token.IndexOf(" ")!=-1 && multiKeysToQuery!=false)
 				{
 					searchKey.Type=SearchConstants.SKTP_SUBQUERY;
-					searchKey.Keyword=multipluKeywordsToQuery(token);
+					string subQuery=multipluKeywordsToQuery(token);
+					for(int i=substituteLenth-1;i>=0;i--)
+						subQuery=subQuery.Replace("@@@"+i,(String)bracketTable["@@@"+i]);
+					searchKey.Keyword=subQuery;
 				}
 				else
 				{

@@ -22,6 +22,7 @@ namespace DraraTo.Tests
 			Assert.Equal("1:a 2:+ 3:b|(c+d) 2:^ 1:e",
 				Show(SearchKey.parseQuery("a+(b|(c+d))^e", true)));
 			Assert.Equal("3:big+red 2:| 1:car", Show(SearchKey.parseQuery("big  red|car", true)));
+			Assert.Equal("3:apple+(pear|plum)", Show(SearchKey.parseQuery("apple (pear|plum)", true)));
 			Assert.Equal("1:big red", Show(SearchKey.parseQuery("big red", false)));
 			Assert.Throws<GenericException>(() => SearchKey.parseQuery("(a+b", true));
 		}
