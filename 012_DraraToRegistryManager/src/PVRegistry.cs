@@ -42,10 +42,10 @@ namespace DraraTo.RegistryManager
 				System.Diagnostics.Process crProcess = new System.Diagnostics.Process();
 				crProcess.StartInfo.FileName = fileName;
 				
-				// Prepends the first two characters of the folder, so "C:\Addin\" gives "C:
-				// C:\Addin\". A path shorter than two characters throws here and is reported
-				// below.
-				args = args.Substring(0,2) + " " + args;
+				// Prepends the first two characters of the folder, so "C:\Addin\" gives C:
+				// followed by the quoted folder. A path shorter than two characters throws here
+				// and is reported below.
+				args = args.Substring(0,2) + " \"" + args + "\"";
 
 				crProcess.StartInfo.Arguments = args;
 				crProcess.Start();
