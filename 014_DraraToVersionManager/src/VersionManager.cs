@@ -93,7 +93,19 @@ namespace DraraTo.VersionManager
 		/// <returns></returns>
 		public int CompareVersion(string localVersion, string remoteVersion)
 		{
-			return remoteVersion.CompareTo(localVersion);
+			string[] remoteParts = remoteVersion.Split('.');
+			string[] localParts = localVersion.Split('.');
+			int count = Math.Max(remoteParts.Length, localParts.Length);
+			for (int i = 0; i < count; i++)
+			{
+				string r = i < remoteParts.Length ? remoteParts[i] : "0";
+				string l = i < localParts.Length ? localParts[i] : "0";
+				int rn, ln;
+				int result = (int.TryParse(r, out rn) && int.TryParse(l, out ln)) ? rn.CompareTo(ln) : r.CompareTo(l);
+				if (result != 0)
+					return result;
+			}
+			return 0;
 		}
 	}
 }

@@ -89,6 +89,7 @@ namespace DraraTo.Tests
 				Assert.True(versions.CompareVersion(versions.ReadLocalVersion(), versions.ReadRemoteVersion()) <= 0);
 				WriteVersion(served + "version.xml", "1.0.1");
 				Assert.True(versions.CompareVersion(versions.ReadLocalVersion(), versions.ReadRemoteVersion()) > 0);
+				Assert.True(versions.CompareVersion("1.0.9", "1.0.10") > 0);
 			});
 			Assert.Empty(shown);
 		}
