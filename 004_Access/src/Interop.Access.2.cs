@@ -238,6 +238,8 @@ namespace Access
       {
         Monitor.Enter(this);
         try {
+          if (m_aEventSinkHelpers == null)
+            return;
           int count = m_aEventSinkHelpers.Count;
 
           for (int index = 0; index < count; index++)
@@ -286,6 +288,8 @@ namespace Access
       {
         Monitor.Enter(this);
         try {
+          if (m_aEventSinkHelpers == null)
+            return;
           int count = m_aEventSinkHelpers.Count;
 
           for (int index = 0; index < count; index++)
@@ -334,6 +338,8 @@ namespace Access
       {
         Monitor.Enter(this);
         try {
+          if (m_aEventSinkHelpers == null)
+            return;
           int count = m_aEventSinkHelpers.Count;
 
           for (int index = 0; index < count; index++)
@@ -382,6 +388,8 @@ namespace Access
       {
         Monitor.Enter(this);
         try {
+          if (m_aEventSinkHelpers == null)
+            return;
           int count = m_aEventSinkHelpers.Count;
 
           for (int index = 0; index < count; index++)
@@ -634,6 +642,8 @@ namespace Access
         try {
           // count is read before RemoveAt, so count <= 1 means this removal emptied the list,
           // whichever of the nine events it belonged to.
+          if (m_aEventSinkHelpers == null)
+            return;
           int count = m_aEventSinkHelpers.Count;
 
           for (int index = 0; index < count; index++)
@@ -685,6 +695,8 @@ namespace Access
       {
         Monitor.Enter(this);
         try {
+          if (m_aEventSinkHelpers == null)
+            return;
           int count = m_aEventSinkHelpers.Count;
 
           for (int index = 0; index < count; index++)
@@ -733,6 +745,8 @@ namespace Access
       {
         Monitor.Enter(this);
         try {
+          if (m_aEventSinkHelpers == null)
+            return;
           int count = m_aEventSinkHelpers.Count;
 
           for (int index = 0; index < count; index++)
@@ -781,6 +795,8 @@ namespace Access
       {
         Monitor.Enter(this);
         try {
+          if (m_aEventSinkHelpers == null)
+            return;
           int count = m_aEventSinkHelpers.Count;
 
           for (int index = 0; index < count; index++)
@@ -829,6 +845,8 @@ namespace Access
       {
         Monitor.Enter(this);
         try {
+          if (m_aEventSinkHelpers == null)
+            return;
           int count = m_aEventSinkHelpers.Count;
 
           for (int index = 0; index < count; index++)
@@ -877,6 +895,8 @@ namespace Access
       {
         Monitor.Enter(this);
         try {
+          if (m_aEventSinkHelpers == null)
+            return;
           int count = m_aEventSinkHelpers.Count;
 
           for (int index = 0; index < count; index++)
@@ -925,6 +945,8 @@ namespace Access
       {
         Monitor.Enter(this);
         try {
+          if (m_aEventSinkHelpers == null)
+            return;
           int count = m_aEventSinkHelpers.Count;
 
           for (int index = 0; index < count; index++)
@@ -973,6 +995,8 @@ namespace Access
       {
         Monitor.Enter(this);
         try {
+          if (m_aEventSinkHelpers == null)
+            return;
           int count = m_aEventSinkHelpers.Count;
 
           for (int index = 0; index < count; index++)
@@ -1021,6 +1045,8 @@ namespace Access
       {
         Monitor.Enter(this);
         try {
+          if (m_aEventSinkHelpers == null)
+            return;
           int count = m_aEventSinkHelpers.Count;
 
           for (int index = 0; index < count; index++)

@@ -215,6 +215,10 @@ namespace Access
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
 				int count = m_aEventSinkHelpers.Count;
 				int num = 0;
 				if (num < count)
@@ -399,6 +403,8 @@ namespace Access
             Monitor.Enter((object)this);
             try
             {
+                if (this.m_aEventSinkHelpers == null)
+                    return;
                 int count = this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 >= count)
@@ -460,6 +466,8 @@ namespace Access
             Monitor.Enter((object)this);
             try
             {
+                if (this.m_aEventSinkHelpers == null)
+                    return;
                 int count = this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 >= count)
@@ -521,6 +529,8 @@ namespace Access
             Monitor.Enter((object)this);
             try
             {
+                if (this.m_aEventSinkHelpers == null)
+                    return;
                 int count = this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 >= count)
@@ -582,6 +592,8 @@ namespace Access
             Monitor.Enter((object)this);
             try
             {
+                if (this.m_aEventSinkHelpers == null)
+                    return;
                 int count = this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 >= count)

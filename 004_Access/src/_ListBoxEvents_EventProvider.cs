@@ -87,6 +87,7 @@ namespace Access
             {
                 // Count is read before RemoveAt, so a count of 1 here means the list becomes
                 // empty.
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int pos = 0; pos < count; ++pos)
                 {
@@ -151,6 +152,7 @@ namespace Access
 
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int pos = 0; pos < count; ++pos)
                 {
@@ -211,6 +213,7 @@ namespace Access
 
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int pos = 0; pos < count; ++pos)
                 {
@@ -270,6 +273,7 @@ namespace Access
 
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int pos = 0; pos < count; ++pos)
                 {
@@ -330,6 +334,7 @@ namespace Access
 
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int pos = 0; pos < count; ++pos)
                 {
@@ -389,6 +394,7 @@ namespace Access
 
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int pos = 0; pos < count; ++pos)
                 {
@@ -450,6 +456,7 @@ namespace Access
 
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int pos = 0; pos < count; ++pos)
                 {
@@ -510,6 +517,7 @@ namespace Access
 
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int pos = 0; pos < count; ++pos)
                 {
@@ -570,6 +578,7 @@ namespace Access
 
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int pos = 0; pos < count; ++pos)
                 {
@@ -629,6 +638,7 @@ namespace Access
 
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int pos = 0; pos < count; ++pos)
                 {
@@ -689,6 +699,7 @@ namespace Access
 
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int pos = 0; pos < count; ++pos)
                 {
@@ -748,6 +759,7 @@ namespace Access
 
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int pos = 0; pos < count; ++pos)
                 {
@@ -808,6 +820,7 @@ namespace Access
 
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int pos = 0; pos < count; ++pos)
                 {
@@ -867,6 +880,7 @@ namespace Access
 
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int pos = 0; pos < count; ++pos)
                 {

@@ -85,6 +85,7 @@ namespace Access
             Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 // Only the first helper with an equal delegate is removed, so a handler added
                 // twice needs two removes.
@@ -119,6 +120,7 @@ namespace Access
             Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {

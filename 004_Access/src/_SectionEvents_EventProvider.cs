@@ -158,6 +158,7 @@ namespace Access
             Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 // The first helper whose delegate equals the handler (same target and method) is
                 // removed. Adding one handler twice therefore needs two removes.
@@ -196,6 +197,7 @@ namespace Access
             Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
@@ -225,6 +227,7 @@ namespace Access
             Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
@@ -254,6 +257,7 @@ namespace Access
             Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
@@ -283,6 +287,7 @@ namespace Access
             Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {

@@ -195,7 +195,7 @@ namespace FrontPage
             System.Threading.Monitor.Enter(this);
             try
             {
-                int HelperCount = m_aEventSinkHelpers.Count;
+                int HelperCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < HelperCount; i++)
                 {
                     _IWebEvents_SinkHelper TmpHelper = (_IWebEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -267,7 +267,7 @@ namespace FrontPage
             System.Threading.Monitor.Enter(this);
             try
             {
-                int HelperCount = m_aEventSinkHelpers.Count;
+                int HelperCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < HelperCount; i++)
                 {
                     _IWebEvents_SinkHelper TmpHelper = (_IWebEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -336,7 +336,7 @@ namespace FrontPage
             System.Threading.Monitor.Enter(this);
             try
             {
-                int HelperCount = m_aEventSinkHelpers.Count;
+                int HelperCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < HelperCount; i++)
                 {
                     _IWebEvents_SinkHelper TmpHelper = (_IWebEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -405,7 +405,7 @@ namespace FrontPage
             System.Threading.Monitor.Enter(this);
             try
             {
-                int HelperCount = m_aEventSinkHelpers.Count;
+                int HelperCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < HelperCount; i++)
                 {
                     _IWebEvents_SinkHelper TmpHelper = (_IWebEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -640,7 +640,7 @@ namespace FrontPage
             System.Threading.Monitor.Enter(this);
             try
             {
-                int HelperCount = m_aEventSinkHelpers.Count;
+                int HelperCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < HelperCount; i++)
                 {
                     _IWebWindowEvents_SinkHelper TmpHelper = (_IWebWindowEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -709,7 +709,7 @@ namespace FrontPage
             System.Threading.Monitor.Enter(this);
             try
             {
-                int HelperCount = m_aEventSinkHelpers.Count;
+                int HelperCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < HelperCount; i++)
                 {
                     _IWebWindowEvents_SinkHelper TmpHelper = (_IWebWindowEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -778,7 +778,7 @@ namespace FrontPage
             System.Threading.Monitor.Enter(this);
             try
             {
-                int HelperCount = m_aEventSinkHelpers.Count;
+                int HelperCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < HelperCount; i++)
                 {
                     _IWebWindowEvents_SinkHelper TmpHelper = (_IWebWindowEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -847,7 +847,7 @@ namespace FrontPage
             System.Threading.Monitor.Enter(this);
             try
             {
-                int HelperCount = m_aEventSinkHelpers.Count;
+                int HelperCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < HelperCount; i++)
                 {
                     _IWebWindowEvents_SinkHelper TmpHelper = (_IWebWindowEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -916,7 +916,7 @@ namespace FrontPage
             System.Threading.Monitor.Enter(this);
             try
             {
-                int HelperCount = m_aEventSinkHelpers.Count;
+                int HelperCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < HelperCount; i++)
                 {
                     _IWebWindowEvents_SinkHelper TmpHelper = (_IWebWindowEvents_SinkHelper)m_aEventSinkHelpers[i];
