@@ -28,14 +28,14 @@ namespace FrontPageEditor
         /// result is a VARIANT converted to object, so callers cast or convert it to the type they
         /// expect.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147417610)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-2147417610)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object getAttribute([In, MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In] int lFlags = 0);
         /// <summary>
         /// If lFlags is omitted it becomes 1, as in setAttribute. The outcome comes back as a bool
         /// return value.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147417609)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-2147417609)]
         public virtual extern bool removeAttribute([In, MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In] int lFlags = 1);
         /// <summary>
         /// The argument is marked Optional with no C# default value, so callers may leave it out.
@@ -43,7 +43,7 @@ namespace FrontPageEditor
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147417093)]
         public virtual extern void scrollIntoView([In, MarshalAs(UnmanagedType.Struct), Optional] object varargStart);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147417092)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-2147417092)]
         public virtual extern bool contains([In, MarshalAs(UnmanagedType.Interface)] IHTMLElement pChild);
         /// <summary>
         /// Both strings cross as BSTRs. A null string arrives as a null BSTR, not as an empty one.
@@ -60,7 +60,7 @@ namespace FrontPageEditor
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147417079)]
         public virtual extern void click();
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147417076)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-2147417076)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string toString();
         /// <summary>

@@ -31,7 +31,7 @@ namespace FrontPageEditor
         /// DBNull.Value, so test for both before casting. Note that lFlags defaults to 0 here but
         /// to 1 in setAttribute and removeAttribute; keep them apart when editing.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(-2147417610)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object getAttribute([In, MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In] int lFlags = 0);
@@ -39,7 +39,7 @@ namespace FrontPageEditor
         /// A null strAttributeName goes over as a null BSTR; the wrapper itself checks no attribute
         /// name, here or in setAttribute and getAttribute, and leaves that to the component.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(-2147417609)]
         public virtual extern bool removeAttribute([In, MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In] int lFlags = 1);
         /// <summary>
@@ -54,7 +54,7 @@ namespace FrontPageEditor
         /// pChild is passed as an IHTMLElement interface pointer; a null argument goes over as a
         /// null pointer with no managed check.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(-2147417092)]
         public virtual extern bool contains([In, MarshalAs(UnmanagedType.Interface)] IHTMLElement pChild);
         /// <summary>
@@ -75,7 +75,7 @@ namespace FrontPageEditor
         /// Lower-case toString is a separate COM member and does not override Object.ToString, so
         /// calling ToString() on the wrapper never reaches it.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(-2147417076)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string toString();

@@ -28,13 +28,13 @@ namespace FrontPageEditor
         /// equal to the explicit IHTMLElement.getAttribute default. The result is a VARIANT unboxed
         /// to object, so the caller must check its runtime type.
         /// </summary>
-        [DispId(-2147417610), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(-2147417610), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object getAttribute([MarshalAs(UnmanagedType.BStr), In] string strAttributeName, [In] int lFlags = 0);
         /// <summary>
         /// Keep the lFlags default of 1 in step with the explicit IHTMLElement.removeAttribute.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147417609)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-2147417609)]
         public virtual extern bool removeAttribute([MarshalAs(UnmanagedType.BStr), In] string strAttributeName, [In] int lFlags = 1);
         /// <summary>
         /// The argument is marshalled as a VARIANT and marked Optional. Omitting it sends a
@@ -42,7 +42,7 @@ namespace FrontPageEditor
         /// </summary>
         [DispId(-2147417093), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void scrollIntoView([In, MarshalAs(UnmanagedType.Struct), Optional] object varargStart);
-        [DispId(-2147417092), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(-2147417092), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool contains([MarshalAs(UnmanagedType.Interface), In] IHTMLElement pChild);
         /// <summary>
         /// The where and html strings pass unchanged as BSTRs. Any check on which positions are
@@ -54,7 +54,7 @@ namespace FrontPageEditor
         public virtual extern void insertAdjacentText([MarshalAs(UnmanagedType.BStr), In] string where, [MarshalAs(UnmanagedType.BStr), In] string text);
         [DispId(-2147417079), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void click();
-        [DispId(-2147417076), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(-2147417076), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string toString();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147416112)]
@@ -75,7 +75,7 @@ namespace FrontPageEditor
         /// </summary>
         [DispId(0xbbb), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void select();
-        [DispId(0xbbd), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xbbd), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IHTMLTxtRange createTextRange();
         /// <summary>
@@ -90,9 +90,9 @@ namespace FrontPageEditor
         /// type.
         /// </summary>
         [return: MarshalAs(UnmanagedType.Struct)]
-        [DispId(0x2af9), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0x2af9), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object getBotAttribute([In, MarshalAs(UnmanagedType.BStr)] string strAttributeName);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x2afa)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2afa)]
         public virtual extern bool removeBotAttribute([In, MarshalAs(UnmanagedType.BStr)] string strAttributeName);
         /// <summary>
         /// This explicit implementation is what callers holding an IHTMLElement reach. Keep its

@@ -30,7 +30,7 @@ namespace FrontPageEditor {
         /// </summary>
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(-2147417610)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object getAttribute([MarshalAs(UnmanagedType.BStr), In()] string strAttributeName, [In()] int lFlags = 0);
         
         /// <summary>
@@ -38,7 +38,7 @@ namespace FrontPageEditor {
         /// attribute is absent.
         /// </summary>
         [DispId(-2147417609)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool removeAttribute([MarshalAs(UnmanagedType.BStr), In()] string strAttributeName, [In()] int lFlags = 1);
         
         /// <summary>
@@ -54,7 +54,7 @@ namespace FrontPageEditor {
         /// IHTMLElement on the COM side, not just any managed object.
         /// </summary>
         [DispId(-2147417092)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool contains([In(), MarshalAs(UnmanagedType.Interface)] IHTMLElement pChild);
         
         /// <summary>
@@ -82,7 +82,7 @@ namespace FrontPageEditor {
         /// </summary>
         [return: MarshalAs(UnmanagedType.BStr)]
         [DispId(-2147417076)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string toString();
         
         /// <summary>

@@ -25,7 +25,7 @@ namespace FrontPageEditor
         /// The value comes back as a VARIANT marshalled to object. A caller must test its runtime
         /// type, because the declared type says nothing about what the attribute holds.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-2147417610)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object getAttribute([In] [MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In] int lFlags = 0);
@@ -35,7 +35,7 @@ namespace FrontPageEditor
         /// uses the flags a set with the defaults used. The bool result reports whether the native
         /// side removed anything.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-2147417609)]
         public virtual extern bool removeAttribute([In] [MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In] int lFlags = 1);
 
@@ -51,7 +51,7 @@ namespace FrontPageEditor
         /// The child is passed as an IHTMLElement interface pointer, so only an object that
         /// implements that interface can be the argument.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-2147417092)]
         public virtual extern bool contains([In] [MarshalAs(UnmanagedType.Interface)] IHTMLElement pChild);
 
@@ -79,7 +79,7 @@ namespace FrontPageEditor
         /// Shares its name with the public method of every object but is a separate member. It is
         /// not an override of Object.ToString, and the case of the name differs.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-2147417076)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string toString();
@@ -166,7 +166,7 @@ namespace FrontPageEditor
 
         /// <summary>
         /// The IHTMLElement copies of setAttribute, getAttribute and removeAttribute leave out
-        /// PreserveSig, unlike the public methods above. Callers through the interface and callers
+        /// PreserveSig, unlike the public setAttribute above. Callers through the interface and callers
         /// through the class can therefore see different error behavior. The default flags are the
         /// same on both paths.
         /// </summary>

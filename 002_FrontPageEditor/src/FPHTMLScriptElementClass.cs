@@ -23,13 +23,13 @@ namespace FrontPageEditor
 		/// appear here; callers should check the type before casting.
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.Struct)]
-		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147417610)]
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(-2147417610)]
 		public virtual extern object getAttribute([In, MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In] int lFlags = 0);
 		/// <summary>
 		/// Returns whether the attribute was removed, so a missing attribute gives false rather
 		/// than an error.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147417609)]
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(-2147417609)]
 		public virtual extern bool removeAttribute([In, MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In] int lFlags = 1);
 		/// <summary>
 		/// The argument is optional and marshalled as a VARIANT; leaving it out sends a
@@ -37,7 +37,7 @@ namespace FrontPageEditor
 		/// </summary>
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147417093)]
 		public virtual extern void scrollIntoView([In, Optional, MarshalAs(UnmanagedType.Struct)] object varargStart);
-		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147417092)]
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(-2147417092)]
 		public virtual extern bool contains([In, MarshalAs(UnmanagedType.Interface)] IHTMLElement pChild);
 		/// <summary>
 		/// The where argument is passed through as a string to the component, which decides which
@@ -50,7 +50,7 @@ namespace FrontPageEditor
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147417079)]
 		public virtual extern void click();
 		[return: MarshalAs(UnmanagedType.BStr)]
-		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147417076)]
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(-2147417076)]
 		public virtual extern string toString();
 		/// <summary>
 		/// Explicit interface members are reached only through an IHTMLScriptElement reference; on

@@ -29,11 +29,11 @@ namespace FrontPageEditor
 
 		[DispId(-2147417610)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern object getAttribute([In] [MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In] int lFlags = 0);
 
 		[DispId(-2147417609)]
-		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool removeAttribute([In] [MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In] int lFlags = 1);
 
 		/// <summary>
@@ -45,7 +45,7 @@ namespace FrontPageEditor
 		public virtual extern void scrollIntoView([In] [Optional] [MarshalAs(UnmanagedType.Struct)] object varargStart);
 
 		[DispId(-2147417092)]
-		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool contains([In] [MarshalAs(UnmanagedType.Interface)] IHTMLElement pChild);
 
 		/// <summary>
@@ -66,7 +66,7 @@ namespace FrontPageEditor
 
 		[DispId(-2147417076)]
 		[return: MarshalAs(UnmanagedType.BStr)]
-		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern string toString();
 
 		/// <summary>
@@ -77,7 +77,7 @@ namespace FrontPageEditor
 		/// </summary>
 		[DispId(1003)]
 		[return: MarshalAs(UnmanagedType.IDispatch)]
-		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern object insertCell([In] int index = -1);
 
 		/// <summary>

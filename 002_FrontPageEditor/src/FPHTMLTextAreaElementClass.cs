@@ -34,7 +34,7 @@ namespace FrontPageEditor
         /// read with the default flags can therefore differ from the write that stored the value.
         /// Pass the flags on both sides when they must agree.
         /// </summary>
-        [DispId(-2147417610), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(-2147417610), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object getAttribute([In, MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In, Optional, DefaultParameterValue(0)] int lFlags);
         /// <summary>
@@ -42,7 +42,7 @@ namespace FrontPageEditor
         /// comes back as false rather than throwing. Omitting lFlags passes 1, the same default as
         /// setAttribute.
         /// </summary>
-        [DispId(-2147417609), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(-2147417609), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool removeAttribute([In, MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In, Optional, DefaultParameterValue(1)] int lFlags);
         /// <summary>
         /// varargStart is an optional VARIANT. Leaving it out still sends a value the COM side
@@ -54,7 +54,7 @@ namespace FrontPageEditor
         /// Takes any IHTMLElement and marshals it as an interface pointer. Passing null sends a
         /// null pointer to the host.
         /// </summary>
-        [DispId(-2147417092), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(-2147417092), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool contains([MarshalAs(UnmanagedType.Interface), In] IHTMLElement pChild);
         /// <summary>
         /// where and html are passed through as BSTRs without checking. Which values of where are
@@ -66,7 +66,7 @@ namespace FrontPageEditor
         public virtual extern void insertAdjacentText([In, MarshalAs(UnmanagedType.BStr)] string where, [In, MarshalAs(UnmanagedType.BStr)] string text);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-2147417079)]
         public virtual extern void click();
-        [DispId(-2147417076), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(-2147417076), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string toString();
         [DispId(-2147416112), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -86,7 +86,7 @@ namespace FrontPageEditor
         /// Returned as IDispatch and typed object here, so callers must cast or use late binding to
         /// use the range.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x3e9)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x3e9)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object createControlRange();
         /// <summary>
@@ -102,7 +102,7 @@ namespace FrontPageEditor
         /// Unlike createControlRange, this returns a typed IHTMLTxtRange interface, so the cast is
         /// done by the interop layer.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xbbd)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xbbd)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IHTMLTxtRange createTextRange();
         /// <summary>
@@ -111,13 +111,13 @@ namespace FrontPageEditor
         /// </summary>
         [DispId(0x2af8), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void setBotAttribute([In, MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In, MarshalAs(UnmanagedType.Struct)] object AttributeValue);
-        [DispId(0x2af9), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x2af9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object getBotAttribute([In, MarshalAs(UnmanagedType.BStr)] string strAttributeName);
         /// <summary>
         /// Returns a bool from the host rather than throwing when the name is absent.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x2afa)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x2afa)]
         public virtual extern bool removeBotAttribute([In, MarshalAs(UnmanagedType.BStr)] string strAttributeName);
 
         extern string IHTMLTextAreaElement.type

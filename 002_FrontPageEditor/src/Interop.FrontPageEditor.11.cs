@@ -27,11 +27,11 @@ namespace FrontPageEditor
         
         [DispId(-2147417610)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object getAttribute([In()] [MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In()] int lFlags = 0);
         
         [DispId(-2147417609)]
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool removeAttribute([In()] [MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In()] int lFlags = 1);
         
         /// <summary>
@@ -49,7 +49,7 @@ namespace FrontPageEditor
         /// a VARIANT_BOOL by default in COM interop, where true arrives as -1 and false as 0.
         /// </summary>
         [DispId(-2147417092)]
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool contains([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLElement pChild);
         
         /// <summary>
@@ -75,7 +75,7 @@ namespace FrontPageEditor
         /// </summary>
         [DispId(-2147417076)]
         [return: MarshalAs(UnmanagedType.BStr)]
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string toString();
         
         [DispId(-2147416112)]
@@ -100,7 +100,7 @@ namespace FrontPageEditor
         /// </summary>
         [DispId(1001)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object createControlRange();
         
         /// <summary>

@@ -26,11 +26,11 @@ namespace FrontPageEditor {
         
         [DispId(-2147417610)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object getAttribute([In()] [MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In()] int lFlags=0);
         
         [DispId(-2147417609)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool removeAttribute([In()] [MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In()] int lFlags=1);
         
         [DispId(-2147417093)]
@@ -38,7 +38,7 @@ namespace FrontPageEditor {
         public virtual extern void scrollIntoView([In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object varargStart);
         
         [DispId(-2147417092)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool contains([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLElement pChild);
         
         [DispId(-2147417082)]
@@ -55,7 +55,7 @@ namespace FrontPageEditor {
         
         [DispId(-2147417076)]
         [return: MarshalAs(UnmanagedType.BStr)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string toString();
         
         [DispId(-2147416112)]
@@ -92,7 +92,7 @@ namespace FrontPageEditor {
         
         [DispId(1026)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object createTHead();
         
         [DispId(1027)]
@@ -101,7 +101,7 @@ namespace FrontPageEditor {
         
         [DispId(1028)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object createTFoot();
         
         [DispId(1029)]
@@ -110,7 +110,7 @@ namespace FrontPageEditor {
         
         [DispId(1030)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern IHTMLTableCaption createCaption();
         
         [DispId(1031)]
@@ -119,7 +119,7 @@ namespace FrontPageEditor {
         
         [DispId(1032)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object insertRow([In()] int index=-1);
         
         [DispId(1033)]

@@ -21,17 +21,17 @@ namespace FrontPageEditor
         /// <summary>
         /// Negative DispIds are fixed dispatch identifiers of the standard element interface, and
         /// late-bound calls are routed by number alone, so each one must stay paired with its
-        /// method. PreserveSig with InternalCall leaves the body to the runtime's COM stub, so none
+        /// method. InternalCall leaves the body to the runtime's COM stub, so none
         /// of these externs may be given a managed body.
         /// </summary>
-        [DispId(-2147417610), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(-2147417610), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object getAttribute([In, MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In] int lFlags = 0);
         /// <summary>
         /// removeAttribute reports through its bool whether the component removed anything, so an
         /// attribute that is not present yields false instead of an exception.
         /// </summary>
-        [DispId(-2147417609), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(-2147417609), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool removeAttribute([In, MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In] int lFlags = 1);
         /// <summary>
         /// varargStart is Optional and marshalled as a VARIANT; leaving it out sends a
@@ -40,7 +40,7 @@ namespace FrontPageEditor
         /// </summary>
         [DispId(-2147417093), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void scrollIntoView([MarshalAs(UnmanagedType.Struct), Optional, In] object varargStart);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147417092)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-2147417092)]
         public virtual extern bool contains([MarshalAs(UnmanagedType.Interface), In] IHTMLElement pChild);
         [DispId(-2147417082), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void insertAdjacentHTML([MarshalAs(UnmanagedType.BStr), In] string where, [MarshalAs(UnmanagedType.BStr), In] string html);
@@ -48,7 +48,7 @@ namespace FrontPageEditor
         public virtual extern void insertAdjacentText([MarshalAs(UnmanagedType.BStr), In] string where, [MarshalAs(UnmanagedType.BStr), In] string text);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147417079)]
         public virtual extern void click();
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147417076)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-2147417076)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string toString();
         /// <summary>
@@ -56,7 +56,7 @@ namespace FrontPageEditor
         /// the row interface they need. The default index of -1 appends after the last row; any
         /// other value is passed through to the component unchanged.
         /// </summary>
-        [DispId(0x3e9), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0x3e9), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object insertRow([In] int index = -1);
         /// <summary>

@@ -16,7 +16,7 @@ namespace FrontPageEditor
     public class FPHTMLDocumentClass : DispFPHTMLDocument, FPHTMLDocument, HTMLDocumentEvents_Event, IHTMLDocument2, IFPDocument
     {
         /// <summary>
-        /// The public methods carry DispIds and PreserveSig, so they are matched by dispatch id and
+        /// The public void methods carry DispIds and PreserveSig, so they are matched by dispatch id and
         /// a failing HRESULT is not turned into an exception here. The explicit IHTMLDocument2
         /// members below lack PreserveSig, so calling the same operation through the interface can
         /// throw where the class method would not.
@@ -30,25 +30,25 @@ namespace FrontPageEditor
         /// it get that value, not an empty string. The other three optional arguments are
         /// marshalled as variants, so omitting them passes a missing value rather than null.
         /// </summary>
-        [DispId(1056), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(1056), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object open([In, Optional, MarshalAs(UnmanagedType.BStr), DefaultParameterValue("text/html")] string URL, [Optional, MarshalAs(UnmanagedType.Struct), In] object name, [In, Optional, MarshalAs(UnmanagedType.Struct)] object features, [In, Optional, MarshalAs(UnmanagedType.Struct)] object replace);
         [DispId(1057), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         public virtual extern void close();
         [DispId(1058), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         public virtual extern void clear();
-        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(1059)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1059)]
         public virtual extern bool queryCommandSupported([In, MarshalAs(UnmanagedType.BStr)] string cmdID);
-        [DispId(1060), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(1060), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool queryCommandEnabled([In, MarshalAs(UnmanagedType.BStr)] string cmdID);
-        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(1061)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1061)]
         public virtual extern bool queryCommandState([In, MarshalAs(UnmanagedType.BStr)] string cmdID);
-        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(1062)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1062)]
         public virtual extern bool queryCommandIndeterm([In, MarshalAs(UnmanagedType.BStr)] string cmdID);
-        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(1063)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1063)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string queryCommandText([In, MarshalAs(UnmanagedType.BStr)] string cmdID);
-        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(1064)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1064)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object queryCommandValue([In, MarshalAs(UnmanagedType.BStr)] string cmdID);
         /// <summary>
@@ -56,38 +56,38 @@ namespace FrontPageEditor
         /// dialog. value is a variant and may be omitted for commands that take no argument. The
         /// bool result is the editor's report of whether the command ran.
         /// </summary>
-        [DispId(1065), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(1065), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool execCommand([In, MarshalAs(UnmanagedType.BStr)] string cmdID, [In, Optional, DefaultParameterValue(false)] bool showUI, [MarshalAs(UnmanagedType.Struct), Optional, In] object value);
-        [DispId(1066), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(1066), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool execCommandShowHelp([In, MarshalAs(UnmanagedType.BStr)] string cmdID);
-        [DispId(1067), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(1067), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IHTMLElement createElement([In, MarshalAs(UnmanagedType.BStr)] string eTag);
-        [DispId(1068), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(1068), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IHTMLElement elementFromPoint([In] int x, [In] int y);
-        [DispId(1070), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(1070), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string toString();
         /// <summary>
         /// The defaults here are an empty href and index -1. Changing either default changes what
         /// every caller that omits them sends to the editor.
         /// </summary>
-        [DispId(1071), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(1071), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern FPHTMLStyleSheet createStyleSheet([In, MarshalAs(UnmanagedType.BStr)] string bstrHref = "", [In] int lIndex = -1);
         /// <summary>
         /// The result is returned as a plain IDispatch object, so callers must late-bind or cast
         /// it; no typed undo interface is exposed here.
         /// </summary>
-        [DispId(1102), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(1102), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object createUndoTransaction([In, MarshalAs(UnmanagedType.BStr)] string title);
         /// <summary>
         /// Returns a new style-state object on each call, unlike currentStyleState below, which
         /// reads the current one.
         /// </summary>
-        [DispId(1110), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(1110), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IFPStyleState createStyleState();
 

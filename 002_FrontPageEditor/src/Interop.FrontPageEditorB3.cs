@@ -28,15 +28,15 @@ namespace FrontPageEditor
     {
         /// <summary>
         /// PreserveSig stops the runtime from turning a failing HRESULT into an exception, so a
-        /// failed call on these public members returns quietly and the caller cannot tell it from
+        /// failed call on these public void members returns quietly and the caller cannot tell it from
         /// success.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-2147417611)]
         public extern virtual void setAttribute([MarshalAs(UnmanagedType.BStr), In] string strAttributeName, [MarshalAs(UnmanagedType.Struct), In] object AttributeValue, [In] int lFlags = 1);
         [return: MarshalAs(UnmanagedType.Struct)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-2147417610)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-2147417610)]
         public extern virtual object getAttribute([MarshalAs(UnmanagedType.BStr), In] string strAttributeName, [In] int lFlags = 0);
-        [DispId(-2147417609), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(-2147417609), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public extern virtual bool removeAttribute([MarshalAs(UnmanagedType.BStr), In] string strAttributeName, [In] int lFlags = 1);
         /// <summary>
         /// varargStart is Optional, so leaving it out sends a missing VARIANT and the native side
@@ -44,7 +44,7 @@ namespace FrontPageEditor
         /// </summary>
         [DispId(-2147417093), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public extern virtual void scrollIntoView([MarshalAs(UnmanagedType.Struct), Optional, In] object varargStart);
-        [DispId(-2147417092), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(-2147417092), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public extern virtual bool contains([MarshalAs(UnmanagedType.Interface), In] IHTMLElement pChild);
         /// <summary>
         /// The where string is passed unchecked to the native side, which decides which values it
@@ -56,7 +56,7 @@ namespace FrontPageEditor
         public extern virtual void insertAdjacentText([MarshalAs(UnmanagedType.BStr), In] string where, [MarshalAs(UnmanagedType.BStr), In] string text);
         [DispId(-2147417079), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public extern virtual void click();
-        [DispId(-2147417076), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(-2147417076), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public extern virtual string toString();
         /// <summary>
@@ -85,7 +85,7 @@ namespace FrontPageEditor
         extern string IHTMLStyleElement.media { [param: MarshalAs(UnmanagedType.BStr), In] [TypeLibFunc((short) 20), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; [TypeLibFunc((short) 20), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         /// <summary>
         /// The explicit IHTMLElement members have no PreserveSig, so a failing HRESULT becomes an
-        /// exception here, unlike the public members with the same name.
+        /// exception here, unlike the public void members with the same name.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IHTMLElement.setAttribute([MarshalAs(UnmanagedType.BStr), In] string strAttributeName, [MarshalAs(UnmanagedType.Struct), In] object AttributeValue, [In] int lFlags = 1);

@@ -25,14 +25,14 @@ namespace FrontPageEditor
         /// which default to 1. The result is a VARIANT, so callers must expect a string, a number
         /// or null and check the type before casting.
         /// </summary>
-        [DispId(-2147417610), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(-2147417610), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object getAttribute([In, MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In] int lFlags = 0);
         /// <summary>
         /// If lFlags is omitted, 1 is passed, the same default as setAttribute. The bool result is
         /// what the engine reports back and is not checked here.
         /// </summary>
-        [DispId(-2147417609), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(-2147417609), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool removeAttribute([In, MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In] int lFlags = 1);
         /// <summary>
         /// Because of [Optional], C# callers may leave out varargStart. The runtime then passes a
@@ -44,7 +44,7 @@ namespace FrontPageEditor
         /// pChild is marshalled as an interface pointer, so it must be an element the engine itself
         /// handed out, not a managed object.
         /// </summary>
-        [DispId(-2147417092), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(-2147417092), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool contains([MarshalAs(UnmanagedType.Interface), In] IHTMLElement pChild);
         /// <summary>
         /// Both arguments are passed through unchanged as BSTRs. How where and html are
@@ -56,7 +56,7 @@ namespace FrontPageEditor
         public virtual extern void insertAdjacentText([In, MarshalAs(UnmanagedType.BStr)] string where, [In, MarshalAs(UnmanagedType.BStr)] string text);
         [DispId(-2147417079), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void click();
-        [DispId(-2147417076), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(-2147417076), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string toString();
         [DispId(-2147416112), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -72,7 +72,7 @@ namespace FrontPageEditor
         /// the same member. The result comes back as a bare IDispatch and must be cast or called
         /// late-bound.
         /// </summary>
-        [DispId(0x3e9), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0x3e9), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object createControlRange();
         /// <summary>
