@@ -713,6 +713,17 @@ namespace Access
 		public void Dispose()
 		{
 			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (_CheckBoxInOptionEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			System.GC.SuppressFinalize(this);
 		}
 	}

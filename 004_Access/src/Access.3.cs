@@ -366,7 +366,18 @@ namespace Access
 
         public void Dispose()
         {
-            // Finalize has already run here, so the finalizer is suppressed to keep it from
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_RectangleEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            // The connection is released above, so the finalizer is suppressed to keep it from
             // running a second time.
             global::System.GC.SuppressFinalize(this);
         }

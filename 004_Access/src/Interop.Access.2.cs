@@ -428,6 +428,17 @@ namespace Access
             public void Dispose()
             {
                 GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+                lock (this)
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (_CustomControlEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                }
                 GC.SuppressFinalize(this);
             }
         }
@@ -1083,6 +1094,17 @@ namespace Access
             public void Dispose()
             {
                 GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+                lock (this)
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (_TabControlEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                }
                 GC.SuppressFinalize(this);
             }
         }

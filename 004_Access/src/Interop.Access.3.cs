@@ -260,6 +260,17 @@ namespace Access
 
 		public void Dispose()
 		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (_SubReportEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -637,6 +648,17 @@ namespace Access
 
         public void Dispose()
         {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_LabelEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize((object)this);
         }
     }

@@ -416,10 +416,21 @@ namespace Access
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.UCOMIConnectionPointContainer)(TypedObjectToWrap));
         }
         /// <summary>
-        /// Only suppresses finalization. Sinks stay advised until their handlers are removed.
+        /// Unadvises every sink and releases the connection point, then suppresses finalization.
         /// </summary>
         public void Dispose()
         {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_ImageEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }

@@ -548,6 +548,17 @@ internal sealed partial class _OptionButtonInOptionEvents_EventProvider : _Optio
 	// Dispose	        
 	public void Dispose()
 	{
+        lock (this)
+        {
+            if (m_ConnectionPoint != null)
+            {
+                foreach (_OptionButtonInOptionEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
         // Stops the finalizer from repeating the cleanup already done by Dispose.
         GC.SuppressFinalize(this);
 	}

@@ -139,6 +139,17 @@ internal sealed partial class _References_Events_EventProvider : _References_Eve
 	// Dispose	        
 	public void Dispose()
 	{
+        lock (this)
+        {
+            if (m_ConnectionPoint != null)
+            {
+                foreach (_References_Events_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
         // Keeps the finalizer from running the same cleanup again after Dispose has called it.
         GC.SuppressFinalize(this);
 	}
