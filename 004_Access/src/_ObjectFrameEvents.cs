@@ -5,8 +5,8 @@ namespace Access
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// InterfaceType 1 makes this a dispatch-only source interface. Events are matched to these
-    /// methods by name and signature, so keep the method order and parameter types as they are.
+    /// InterfaceType 1 makes this an IUnknown-based source interface, as the other Access event
+    /// interfaces are: events arrive through vtable calls, so keep the method order and types.
     /// </summary>
     [ComImport, Guid("BC9E434D-F037-11CD-8701-00AA003F0F07"), InterfaceType((short) 1), TypeLibType((short) 0x10)]
     public interface _ObjectFrameEvents
