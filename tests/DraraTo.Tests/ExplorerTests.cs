@@ -359,7 +359,17 @@ namespace DraraTo.Tests
 				Fruit();
 				using (var explorer = Open(false))
 				{
-					Dialogs.Answer(() => Dialogs.Click(explorer, "_btnOption"), f =>
+					// a pasted page number passes the digit filter; a blank separator is saved first
+					var shown = Dialogs.Answer(() => Dialogs.Click(explorer, "_btnOption"), f =>
+					{
+						In<TextBox>(f, "_txtPageNumber").Text = "2a";
+						In<ComboBox>(f, "_cboSeparator").Text = " ";
+						try { Dialogs.Click(f, "_btnOK"); } catch (FormatException) { }
+						In<TextBox>(f, "_txtPageNumber").Text = "2";
+						Dialogs.Click(f, "_btnOK");
+					});
+					Assert.Equal(new[] { ": Number of the terms displayed per page must be a number." }, shown);
+					shown = Dialogs.Answer(() => Dialogs.Click(explorer, "_btnOption"), f =>
 					{
 						In<CheckBox>(f, "_chkIsShowEditButton").Checked = true;
 						In<TextBox>(f, "_txtPageNumber").Text = "2";
@@ -367,7 +377,9 @@ namespace DraraTo.Tests
 						In<RadioButton>(f, "_rdoYes").Checked = true;
 						In<CheckBox>(f, "_chkIsShowWebSearch").Checked = false;
 						Dialogs.Click(f, "_btnOK");
+						if (f.Visible) f.Close();
 					});
+					Assert.Empty(shown);
 					Assert.Contains("New Line", System.IO.File.ReadAllText(install.Folder + "options/Options.xml"));
 					Assert.Equal(40, In<Panel>(explorer, "_pnlOperation").Height);
 					Assert.Equal(0, In<Panel>(explorer, "_pnlWebSearch").Height);
