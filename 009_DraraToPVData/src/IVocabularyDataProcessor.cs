@@ -82,7 +82,7 @@ namespace DraraTo.PV.Data
 				if(reader.Read())
 					conceptID = Convert.ToInt32(reader["CONCEPT_ID"]);
 				else
-					conceptID = -10000;
+					conceptID = DataConstants.UNKNOWN_INT_VALUE;
 			}
 			catch(Exception ex)
 			{
@@ -177,7 +177,7 @@ namespace DraraTo.PV.Data
 		private int fetchBTConceptID(IDbConnection con, int conceptID)
 		{
 			IDataReader reader = null;
-			int result = -10000;
+			int result = DataConstants.UNKNOWN_INT_VALUE;
 			try
 			{
 				String sqlQuery = "SELECT PARENT_CONC_ID FROM T_BT_RELS WHERE CHILD_CONC_ID = " + conceptID;
@@ -210,12 +210,12 @@ namespace DraraTo.PV.Data
 			try
 			{
 				int idL = this.fetchBTConceptID(con, conceptID);
-				while(idL!=-10000)
+				while(idL!=DataConstants.UNKNOWN_INT_VALUE)
 				{
 					conceptIDList.Add(idL);
 					int tmpID = idL;
 					idL = fetchBTConceptID(con, idL);
-					if(idL!=-10000 && (idL == tmpID))
+					if(idL!=DataConstants.UNKNOWN_INT_VALUE && (idL == tmpID))
 					{
 						break;
 					}
@@ -352,7 +352,7 @@ namespace DraraTo.PV.Data
 		private int fetchKeywordID(IDbCommand command, string keyword)
 		{
 			IDataReader reader = null;
-			int keywordID = -10000;
+			int keywordID = DataConstants.UNKNOWN_INT_VALUE;
 			try
 			{
 				String sqlQuery = "SELECT KEYWORD_ID FROM T_KEYWORD WHERE KEYWORD=" + DataProcessor.WrapStringValue(keyword);
@@ -397,7 +397,7 @@ namespace DraraTo.PV.Data
 				string keyword = keywords[i];
 				// if the keyword is in database, fetch the keyword id, else create new id and create new record in database.
 				int keywordID = fetchKeywordID(command, keyword);
-				if(keywordID == -10000)
+				if(keywordID == DataConstants.UNKNOWN_INT_VALUE)
 				{
 					keywordID = NextAutoNo(command, 6);
 					insertKeywordRecord(command, keywordID, keyword, 1);

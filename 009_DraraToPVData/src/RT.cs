@@ -24,8 +24,8 @@ namespace DraraTo.PV.Data
         /// by label.
         /// </summary>
         private string _relatedConceptLabel;
-        private int _RTID = -10000;
-        private int _relatedConceptID = -10000;
+        private int _RTID = DataConstants.UNKNOWN_INT_VALUE;
+        private int _relatedConceptID = DataConstants.UNKNOWN_INT_VALUE;
 
         public RT()
         {

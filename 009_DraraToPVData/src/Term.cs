@@ -11,7 +11,7 @@ namespace DraraTo.PV.Data {
 		/// <summary>
 		/// A new Term has TermID -10000 and Preferred 1 until they are set.
 		/// </summary>
-		private int _termID = -10000;
+		private int _termID = DataConstants.UNKNOWN_INT_VALUE;
 		private int _preferred = 1;
 
 		public Term() {

@@ -11,7 +11,7 @@ namespace DraraTo.PV.Data {
 		/// <summary>
 		/// A new URL has URLID -10000 and an empty note until they are set.
 		/// </summary>
-		private int _URLID = -10000;
+		private int _URLID = DataConstants.UNKNOWN_INT_VALUE;
 		private string _note = "";
 
 		public URL() {

@@ -38,7 +38,7 @@ namespace DraraTo.PV.Data {
 		/// currentMaxID stays -10000 when the root has no current_max_id attribute.
 		/// </summary>
 		public ArrayList parseVocabularyList(string fileName, ArrayList alDBConnectors, out int currentMaxID) {
-			currentMaxID=-10000;
+			currentMaxID=DataConstants.UNKNOWN_INT_VALUE;
 
 			ArrayList alVocabularyProfiles = new ArrayList();
 			XmlDocument xmlDoc = new XmlDocument();

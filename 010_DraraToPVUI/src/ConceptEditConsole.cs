@@ -205,12 +205,12 @@ namespace DraraTo.PV.UI
 					if (this._txtTerm.Text.Trim().Length > 0)
 					{
 						Concept newConcept = new Concept();
-						newConcept.ConceptID = -10000; // Hard Code
+						newConcept.ConceptID = DataConstants.UNKNOWN_INT_VALUE;
 						newConcept.Note = this._rtxtNote.Text;
 
 						Term term = new Term();
 						term.Label = this._txtTerm.Text;
-						term.TermID = -10000; // Hard Code
+						term.TermID = DataConstants.UNKNOWN_INT_VALUE;
 						term.Preferred = 1; // 1 is of PreferredType: Descriptor
 
 						newConcept.Terms.Clear();

@@ -212,7 +212,7 @@ namespace DraraTo.PV.UI
 					BT parentBT = new BT();
 					// The new concept is linked under BriefConcept as its broader term before it
 					// is added, so BriefConcept must be set whenever IsEdit is false.
-					parentBT.BTID = -10000;
+					parentBT.BTID = DataConstants.UNKNOWN_INT_VALUE;
                     parentBT.ParentID = BriefConcept.ConceptID;
                     parentBT.ParentConceptLabel = BriefConcept.TermLabel;
 					theConcept.BTs.Add(parentBT);

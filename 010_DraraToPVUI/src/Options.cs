@@ -25,7 +25,7 @@ namespace DraraTo.PV.UI{
 		/// <summary>
 		/// Starts at -10000.
 		/// </summary>
-		private int _currentVocabularyID = -10000;
+		private int _currentVocabularyID = DraraTo.PV.Data.DataConstants.UNKNOWN_INT_VALUE;
 
 		private bool _autoSearch = false;
 

@@ -176,7 +176,7 @@ namespace DraraTo.PV.UI
 		/// <summary>
 		/// ParentID reads -10000 rather than 0 until it is set.
 		/// </summary>
-		private int _parentID = -10000;
+		private int _parentID = DataConstants.UNKNOWN_INT_VALUE;
 
 		public UpdateUIEventArgs()
 		{

@@ -55,10 +55,10 @@ namespace DraraTo.PV.UI {
 			DataColumn RTIDColumn = new DataColumn("RTID",System.Type.GetType("System.Int32"));
 			// -10000 is the sentinel for a row with no RT ID or no related concept chosen yet. The
 			// ColumnChanged logic checks for the same value.
-			RTIDColumn.DefaultValue = -10000;
+			RTIDColumn.DefaultValue = DataConstants.UNKNOWN_INT_VALUE;
 
 			DataColumn RelatedConceptIDColumn = new DataColumn("RelatedConceptID",System.Type.GetType("System.Int32"));
-			RelatedConceptIDColumn.DefaultValue = -10000;
+			RelatedConceptIDColumn.DefaultValue = DataConstants.UNKNOWN_INT_VALUE;
 
 			DataColumn RelatedConceptLabelColumn = new DataColumn("RelatedConceptLabel",System.Type.GetType("System.String"));
 			RelatedConceptLabelColumn.AllowDBNull = false;
@@ -322,14 +322,14 @@ namespace DraraTo.PV.UI {
 			// Editing a row that already has a label and a chosen concept resets its concept ID to
 			// the -10000 sentinel, unless the row carries an error code. The handler is unhooked
 			// first so the reset does not fire this handler again.
-			if( e.Row["RelatedConceptLabel"] != System.DBNull.Value   &&  (int)e.Row["RelatedConceptID"] != -10000) {
+			if( e.Row["RelatedConceptLabel"] != System.DBNull.Value   &&  (int)e.Row["RelatedConceptID"] != DataConstants.UNKNOWN_INT_VALUE) {
 				_rtTable.ColumnChanged -= new DataColumnChangeEventHandler(_rtTable_ColumnChanged);
 
                 // When the row has an error code, the handler is hooked back on at once. When it
                 // has none, the handler stays unhooked after the reset, so later column changes
                 // are not seen here until another method hooks it back on.
                 if(e.Row["ErrorCode"] == System.DBNull.Value)
-					e.Row["RelatedConceptID"] = -10000;    
+					e.Row["RelatedConceptID"] = DataConstants.UNKNOWN_INT_VALUE;    
 				else
 					_rtTable.ColumnChanged += new DataColumnChangeEventHandler(_rtTable_ColumnChanged);
 			}

@@ -64,7 +64,7 @@ namespace DraraTo.PV.UI
             // Terms.
             DataColumn dcTermID = new DataColumn("TermID", Type.GetType("System.Int32"));
 
-            dcTermID.DefaultValue = -10000;
+            dcTermID.DefaultValue = DataConstants.UNKNOWN_INT_VALUE;
             DataColumn dcLabel = new DataColumn("Label", Type.GetType("System.String"));
             dcLabel.AllowDBNull = false;
             DataColumn dcErrorMessage = new DataColumn("ErrorMessage", Type.GetType("System.String"));

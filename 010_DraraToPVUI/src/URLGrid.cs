@@ -37,7 +37,7 @@ namespace DraraTo.PV.UI
 			DataColumn dataCol1;
 			dataCol1 = new DataColumn("URLID", Type.GetType("System.Int32"));
 			// -10000 marks a row added in the grid that has no stored URLID.
-			dataCol1.DefaultValue = -10000;
+			dataCol1.DefaultValue = DataConstants.UNKNOWN_INT_VALUE;
 
 			DataColumn dataCol2;
 			dataCol2 = new DataColumn("URL Address", Type.GetType("System.String"));

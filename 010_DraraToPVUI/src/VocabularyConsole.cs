@@ -72,7 +72,7 @@ namespace DraraTo.PV.UI
 
 		private System.ComponentModel.Container components = null;
 
-		private int vID = -10000;
+		private int vID = DataConstants.UNKNOWN_INT_VALUE;
 
 		public VocabularyConsole()
 		{
@@ -862,7 +862,7 @@ namespace DraraTo.PV.UI
 			if(conditions.BT || conditions.UF || conditions.RT)
 			{
 				// The two -10000 arguments match the "no selection" value that vID starts with.
-				ArrayList results = this._session.VAI.Search(CurrentVocabulary.VocabularyID, term, -10000, -10000);
+				ArrayList results = this._session.VAI.Search(CurrentVocabulary.VocabularyID, term, DataConstants.UNKNOWN_INT_VALUE, DataConstants.UNKNOWN_INT_VALUE);
 				if(results != null && results.Count > 0)
 				{
 					bool isFile = false;

@@ -136,7 +136,7 @@ namespace DraraTo.PV.UI
 		{
 			//get child BriefConcepts
 			int conceptID=parentNode.ConceptID;
-			ArrayList alBriefConcepts=_session.VAI.FetchChildBriefConcepts(_currentVocabulary.VocabularyID,conceptID,-10000,-10000);
+			ArrayList alBriefConcepts=_session.VAI.FetchChildBriefConcepts(_currentVocabulary.VocabularyID,conceptID,DataConstants.UNKNOWN_INT_VALUE,DataConstants.UNKNOWN_INT_VALUE);
 
 			parentNode.Nodes.Clear();
 

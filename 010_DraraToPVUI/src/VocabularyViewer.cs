@@ -465,7 +465,7 @@ namespace DraraTo.PV.UI
 		private void _editConcept(DraraTo.PV.Data.BriefConcept briefConcept, int editType)
 		{
 			ArrayList alConcepts=null;
-			int nParentID=-10000;
+			int nParentID=DataConstants.UNKNOWN_INT_VALUE;
 			bool bDeleted = false;
 			
 			if (editType == 3)
@@ -473,7 +473,7 @@ namespace DraraTo.PV.UI
 				try
 				{
 					//get All child concepts 
-					alConcepts = _session.VAI.FetchChildBriefConcepts(_currentVocabulary.VocabularyID, briefConcept.ConceptID, -10000, -10000);
+					alConcepts = _session.VAI.FetchChildBriefConcepts(_currentVocabulary.VocabularyID, briefConcept.ConceptID, DataConstants.UNKNOWN_INT_VALUE, DataConstants.UNKNOWN_INT_VALUE);
 					DraraTo.PV.Data.Concept concept = _session.VAI.FetchConcept(_currentVocabulary.VocabularyID, briefConcept.ConceptID);
 					if (concept != null && concept.BTs.Count > 0)
 					{

@@ -559,7 +559,7 @@ namespace DraraTo.PV.Data.LocalData
 			Console.Out.WriteLine("FetchChildBriefConceptsSection called: " + parentConceptID);
 			// This is a fallback value seen only when the call fails; on success, the inner method
 			// always sets it.
-			sectionSerialNumber = -10000;
+			sectionSerialNumber = DataConstants.UNKNOWN_INT_VALUE;
 
 			IDbConnection con = null;
 			ArrayList briefConcepts = null;
@@ -592,8 +592,8 @@ namespace DraraTo.PV.Data.LocalData
 			out int totalChildrenNumber)
 		{
 			Console.Out.WriteLine("FetchChildBriefConceptsSection2 called: " + parentConceptID);
-			sectionSerialNumber = -10000;
-			totalChildrenNumber = -10000;
+			sectionSerialNumber = DataConstants.UNKNOWN_INT_VALUE;
+			totalChildrenNumber = DataConstants.UNKNOWN_INT_VALUE;
 			IDbConnection con = null;
 			ArrayList briefConcepts = null;
 
@@ -1128,7 +1128,7 @@ namespace DraraTo.PV.Data.LocalData
 			Console.Out.WriteLine("FetchBriefConceptsStartingWithSection called: " + firstLetter);
 			// This is a fallback value seen only when the call fails; on success, the inner method
 			// always sets it.
-			sectionSerialNumber = -10000;
+			sectionSerialNumber = DataConstants.UNKNOWN_INT_VALUE;
 
 			IDbConnection con = null;
 			ArrayList briefConcepts = null;
@@ -1160,8 +1160,8 @@ namespace DraraTo.PV.Data.LocalData
 			int conceptID, int sectionLength, out int sectionSerialNumber, out int totalNumber)
 		{
 			Console.Out.WriteLine("FetchBriefConceptsStartingWithSection2 called: " + firstLetter);
-			sectionSerialNumber = -10000;
-			totalNumber = -10000;
+			sectionSerialNumber = DataConstants.UNKNOWN_INT_VALUE;
+			totalNumber = DataConstants.UNKNOWN_INT_VALUE;
 
 			IDbConnection con = null;
 			ArrayList briefConcepts = null;

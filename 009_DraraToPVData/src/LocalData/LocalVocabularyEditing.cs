@@ -160,7 +160,7 @@ namespace DraraTo.PV.Data.LocalData
             if (concept.BTs.Count != 0)
                 parentID = ((BT)concept.BTs[0]).ParentID;
             else
-                parentID = -10000;
+                parentID = DataConstants.UNKNOWN_INT_VALUE;
 
             for (i = 0; i < concept.RTs.Count; i++)
             {
@@ -226,7 +226,7 @@ namespace DraraTo.PV.Data.LocalData
                     DataErrorItem dataErrorItem = new DataErrorItem();
                     dataErrorItem.SourceType = 2;
                     // SourceIndex is filled in later by validateConcept with the term's position.
-                    dataErrorItem.SourceIndex = -10000;
+                    dataErrorItem.SourceIndex = DataConstants.UNKNOWN_INT_VALUE;
                     dataErrorItem.ErrorCode = 0;
                     dataErrorItem.Message = "There is already a term (synonym) '" 
                         + term.Label  + "' existing in the vocabulary.";
@@ -247,11 +247,11 @@ namespace DraraTo.PV.Data.LocalData
 
             // A concept that is still being added has ConceptID -10000, so the self and ancestor
             // checks cannot apply and are skipped.
-            if (currConceptID != -10000 && rtConceptID == currConceptID)
+            if (currConceptID != DataConstants.UNKNOWN_INT_VALUE && rtConceptID == currConceptID)
             {
                 dataErrorItem = new DataErrorItem();
                 dataErrorItem.SourceType = 4;
-                dataErrorItem.SourceIndex = -10000;
+                dataErrorItem.SourceIndex = DataConstants.UNKNOWN_INT_VALUE;
                 dataErrorItem.ErrorCode =  3;
                 dataErrorItem.Message = "A term cannot be a related term of itself.";
 
@@ -260,7 +260,7 @@ namespace DraraTo.PV.Data.LocalData
 
             int[] bts;
 
-            if (currConceptID != -10000)
+            if (currConceptID != DataConstants.UNKNOWN_INT_VALUE)
             {
                 // FetchBTIDChain of the related concept lists its ancestors; finding the current
                 // concept there means the related concept lies below it.
@@ -271,7 +271,7 @@ namespace DraraTo.PV.Data.LocalData
                     {
                         dataErrorItem = new DataErrorItem();
                         dataErrorItem.SourceType = 4;
-                        dataErrorItem.SourceIndex = -10000;
+                        dataErrorItem.SourceIndex = DataConstants.UNKNOWN_INT_VALUE;
                         dataErrorItem.ErrorCode =  3;
                         dataErrorItem.Message = "Term '" + rtConceptLabel + "' cannot be a related term of its ancestor term" + ((currConceptLabel != null && currConceptLabel.Length != 0)? " '" + currConceptLabel + "'." : ".");
 
@@ -284,7 +284,7 @@ namespace DraraTo.PV.Data.LocalData
             // For an existing concept its own ancestor chain is used; for a new concept the chain
             // of its intended parent is used, with the parent prepended since the parent is itself
             // an ancestor.
-            if (currConceptID != -10000)
+            if (currConceptID != DataConstants.UNKNOWN_INT_VALUE)
                 childBTs = _vdp.FetchBTIDChain(con, currConceptID);
             else
             {
@@ -302,7 +302,7 @@ namespace DraraTo.PV.Data.LocalData
                 {
                     dataErrorItem = new DataErrorItem();
                     dataErrorItem.SourceType = 4;
-                    dataErrorItem.SourceIndex = -10000;
+                    dataErrorItem.SourceIndex = DataConstants.UNKNOWN_INT_VALUE;
                     dataErrorItem.ErrorCode =  3;
                     dataErrorItem.Message = "Term '" + rtConceptLabel 
                         + "'  cannot be a related term of its descendant term" 
@@ -337,7 +337,7 @@ namespace DraraTo.PV.Data.LocalData
         {
             // An RT that already carries an ID skips label lookup and is only checked against the
             // hierarchy.
-            if (rt.RelatedConceptID != -10000)
+            if (rt.RelatedConceptID != DataConstants.UNKNOWN_INT_VALUE)
                 return validateRTOnHierarchicalRelation(con, currConceptID, currBTConceptID, rt.RelatedConceptID, currConceptLabel, rt.RelatedConceptLabel);
 
             // A label must resolve to exactly one concept; zero and several matches are reported
@@ -348,7 +348,7 @@ namespace DraraTo.PV.Data.LocalData
             {
                 DataErrorItem dataErrorItem = new DataErrorItem();
                 dataErrorItem.SourceType = 4;
-                dataErrorItem.SourceIndex = -10000;
+                dataErrorItem.SourceIndex = DataConstants.UNKNOWN_INT_VALUE;
                 dataErrorItem.ErrorCode = 1;
                 dataErrorItem.Message = "There is no term '" + rt.RelatedConceptLabel + "' existing in the vocabulary.";
 
@@ -359,7 +359,7 @@ namespace DraraTo.PV.Data.LocalData
             {
                 DataErrorItem dataErrorItem = new DataErrorItem();
                 dataErrorItem.SourceType = 4;
-                dataErrorItem.SourceIndex = -10000;
+                dataErrorItem.SourceIndex = DataConstants.UNKNOWN_INT_VALUE;
                 dataErrorItem.ErrorCode = 2;
                 dataErrorItem.Message = "There are " + rtIDs.Length + " terms '" + rt.RelatedConceptLabel + "' existing in the vocabulary.\r\n" +
                     " Please specify the one you want to be the related term.";
@@ -552,7 +552,7 @@ namespace DraraTo.PV.Data.LocalData
                 // the hierarchy is not broken; a root with no parent (-10000) has its child BT
                 // rows removed, so its children become top-level concepts.
                 int parentID = DataProcessor.FetchIntValue(command, fetchDelChildBTparentIDSQL);
-                if (parentID != -10000)
+                if (parentID != DataConstants.UNKNOWN_INT_VALUE)
                 {
                     // Order matters: the children's update must run before the concept's own BT
                     // row is deleted, and both follow the parent lookup above.
