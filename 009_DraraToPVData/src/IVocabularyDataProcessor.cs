@@ -399,13 +399,13 @@ namespace DraraTo.PV.Data
 				int keywordID = fetchKeywordID(command, keyword);
 				if(keywordID == DataConstants.UNKNOWN_INT_VALUE)
 				{
-					keywordID = NextAutoNo(command, 6);
+					keywordID = NextAutoNo(command, DataConstants.RET_KEYWORD);
 					insertKeywordRecord(command, keywordID, keyword, 1);
 				}
 				else
 					increaseKeywordNumber(command, keywordID);
 				// insert the keyword-term/concept relation.
-				int invertedFileID = NextAutoNo(command, 7);
+				int invertedFileID = NextAutoNo(command, DataConstants.RET_INVERTED_FILE);
 				insertInvertedFileRecord(command, invertedFileID, keywordID, conceptID, termID);
 				
 			}

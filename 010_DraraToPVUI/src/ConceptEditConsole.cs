@@ -211,7 +211,7 @@ namespace DraraTo.PV.UI
 						Term term = new Term();
 						term.Label = this._txtTerm.Text;
 						term.TermID = DataConstants.UNKNOWN_INT_VALUE;
-						term.Preferred = 1; // 1 is of PreferredType: Descriptor
+						term.Preferred = DataConstants.PREFERRED;
 
 						newConcept.Terms.Clear();
 						newConcept.Terms.Add(term);
@@ -239,7 +239,7 @@ namespace DraraTo.PV.UI
 					// Terms[0] is taken as the preferred term, so the edited label keeps the
 					// existing TermID. This throws if the concept arrives with no terms.
 					term.TermID = ((Term)this._currentConcept.Terms[0]).TermID;
-					term.Preferred = 1; // 1 is of PreferredType: Descriptor
+					term.Preferred = DataConstants.PREFERRED;
 
 					// The term list is rebuilt in order: preferred term first, then the synonym
 					// grid's terms, so index 0 always stays the descriptor.

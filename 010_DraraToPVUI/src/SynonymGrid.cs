@@ -222,7 +222,7 @@ namespace DraraTo.PV.UI
 					// in the grid.
 					trmTmp.TermID = (int)row["TermID"];
 					trmTmp.Label = row["Label"].ToString();
-					trmTmp.Preferred = 0;
+					trmTmp.Preferred = DataConstants.NON_PREFERRED;
 
 					_terms.Add(trmTmp);
 				}

@@ -200,7 +200,7 @@ namespace DraraTo.PV.UI
                 item.Text = briefConcept.TermLabel;
                 // Only preferred results (Preferred == 1) get the qualifier in brackets; every
                 // other result is shown in brown.
-                if (briefConcept.Preferred == 1)
+                if (briefConcept.Preferred == DataConstants.PREFERRED)
                 {
                     if (briefConcept.Qualifier != null && !briefConcept.Qualifier.Trim().Equals(""))
                     {

@@ -44,7 +44,7 @@ namespace DraraTo.PV.Data.LocalData
             try 
             {
                 // Get the next concept id.
-                concept.ConceptID = _vdp.NextAutoNo(cmd, 1);
+                concept.ConceptID = _vdp.NextAutoNo(cmd, DataConstants.RET_CONCEPT);
 
                 // Insert a record into table "T_CONCEPT"
                 _vdp.insertConceptRecord(cmd, concept.ConceptID, concept.Note);
@@ -55,7 +55,7 @@ namespace DraraTo.PV.Data.LocalData
                     Term term = (Term)(concept.Terms[i]);
                     
                     // Get the next term id.
-                    term.TermID = _vdp.NextAutoNo(cmd, 2);
+                    term.TermID = _vdp.NextAutoNo(cmd, DataConstants.RET_TERM);
 
                     _vdp.insertTermRecord(cmd, concept.ConceptID, term);
 
@@ -70,7 +70,7 @@ namespace DraraTo.PV.Data.LocalData
                     BT bt = (BT)(concept.BTs[i]);
 
                     // Get the next BT id.
-                    bt.BTID = _vdp.NextAutoNo(cmd, 3);
+                    bt.BTID = _vdp.NextAutoNo(cmd, DataConstants.RET_BT);
 
                     _vdp.insertBTRecord(cmd, concept.ConceptID, bt);
                 }
@@ -81,13 +81,13 @@ namespace DraraTo.PV.Data.LocalData
                     RT rt = (RT)(concept.RTs[i]);
 
                     // Get the next RT id.
-                    rt.RTID = _vdp.NextAutoNo(cmd, 4);
+                    rt.RTID = _vdp.NextAutoNo(cmd, DataConstants.RET_RT);
 
                     _vdp.insertRTRecord(cmd, concept.ConceptID, rt.RTID, rt.RelatedConceptID);
 
                     // Each related-term link is stored twice, once from each side, so the relation
                     // can be read from either concept; each direction takes its own RT id.
-                    int newRTID = _vdp.NextAutoNo(cmd, 4);
+                    int newRTID = _vdp.NextAutoNo(cmd, DataConstants.RET_RT);
                     // Insert a symmetrical RT relation for the relationship.
                     _vdp.insertRTRecord(cmd, rt.RelatedConceptID, newRTID, concept.ConceptID);
                 }
@@ -98,7 +98,7 @@ namespace DraraTo.PV.Data.LocalData
                     URL url = (URL)(concept.URLs[i]);
 
                     // Get the next URL id.
-                    url.URLID = _vdp.NextAutoNo(cmd, 5);
+                    url.URLID = _vdp.NextAutoNo(cmd, DataConstants.RET_URL);
 
                     _vdp.insertURLRecord(cmd, concept.ConceptID, url);
                 }
@@ -143,7 +143,7 @@ namespace DraraTo.PV.Data.LocalData
                 Term term = (Term)(concept.Terms[i]);
                 // If more than one term has Preferred set to 1, the last one's label is used in RT
                 // error messages; if none does, the label stays null.
-                if (term.Preferred == 1)
+                if (term.Preferred == DataConstants.PREFERRED)
                     prefTermLabel = term.Label;
 
                 DataErrorItem ret = validateTerm(con, vocabularyID, concept.ConceptID, term);
@@ -451,7 +451,7 @@ namespace DraraTo.PV.Data.LocalData
                     Term term = (Term)(concept.Terms[i]);
 
                     // Get the next term id.
-                    term.TermID = _vdp.NextAutoNo(cmd, 2);
+                    term.TermID = _vdp.NextAutoNo(cmd, DataConstants.RET_TERM);
 
                     _vdp.insertTermRecord(cmd, concept.ConceptID, term);
 
@@ -464,13 +464,13 @@ namespace DraraTo.PV.Data.LocalData
                     RT rt = (RT)(concept.RTs[i]);
 
                     // Get the next RT id.
-                    rt.RTID = _vdp.NextAutoNo(cmd, 4);
+                    rt.RTID = _vdp.NextAutoNo(cmd, DataConstants.RET_RT);
 
                     _vdp.insertRTRecord(cmd, concept.ConceptID, rt.RTID, rt.RelatedConceptID);
 
                     // As in AddConcept, each RT is stored in both directions; the DELETE before
                     // this removed both sides of the old links.
-                    int newRTID = _vdp.NextAutoNo(cmd, 4);
+                    int newRTID = _vdp.NextAutoNo(cmd, DataConstants.RET_RT);
                     // Insert a symmetrical RT relation for the relationship.
                     _vdp.insertRTRecord(cmd, rt.RelatedConceptID, newRTID, concept.ConceptID);
                 }
@@ -481,7 +481,7 @@ namespace DraraTo.PV.Data.LocalData
                     URL url = (URL)(concept.URLs[i]);
 
                     // Get the next URL id.
-                    url.URLID = _vdp.NextAutoNo(cmd, 5);
+                    url.URLID = _vdp.NextAutoNo(cmd, DataConstants.RET_URL);
 
                     _vdp.insertURLRecord(cmd, concept.ConceptID, url);
                 }

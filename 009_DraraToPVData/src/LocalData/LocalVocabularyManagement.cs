@@ -88,7 +88,7 @@ namespace DraraTo.PV.Data.LocalData
             try
             {
                 // Create the root concept in the vocabulary.
-                newVocabulary.RootConceptID = vdp.NextAutoNo(cmd, 1);
+                newVocabulary.RootConceptID = vdp.NextAutoNo(cmd, DataConstants.RET_CONCEPT);
 
                 Concept concept = new Concept();
                 concept.ConceptID = newVocabulary.RootConceptID;
@@ -96,8 +96,8 @@ namespace DraraTo.PV.Data.LocalData
 
                 Term term = new Term();
                 term.Label = newVocabulary.Name;
-                term.Preferred = 1;
-                term.TermID = vdp.NextAutoNo(cmd, 2);
+                term.Preferred = DataConstants.PREFERRED;
+                term.TermID = vdp.NextAutoNo(cmd, DataConstants.RET_TERM);
 
                 vdp.insertTermRecord(cmd, concept.ConceptID, term);
                 vdp.CreateKeywordsForTerm(cmd, concept.ConceptID, term.TermID, term.Label);
