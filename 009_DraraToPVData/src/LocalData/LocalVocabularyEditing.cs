@@ -550,7 +550,7 @@ namespace DraraTo.PV.Data.LocalData
             {
                 // When the concept is removed, its children are re-attached to its own parent so
                 // the hierarchy is not broken; a root with no parent (-10000) has its child BT
-                // rows removed, so its children become top-level concepts.
+                // rows removed, so its children are left without a broader term, as it was.
                 int parentID = DataProcessor.FetchIntValue(command, fetchDelChildBTparentIDSQL);
                 if (parentID != DataConstants.UNKNOWN_INT_VALUE)
                 {
