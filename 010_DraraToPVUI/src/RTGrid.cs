@@ -321,17 +321,14 @@ namespace DraraTo.PV.UI {
 
 			// Editing a row that already has a label and a chosen concept resets its concept ID to
 			// the -10000 sentinel, unless the row carries an error code. The handler is unhooked
-			// first so the reset does not fire this handler again.
+			// while the reset is written so that it does not fire this handler again.
 			if( e.Row["RelatedConceptLabel"] != System.DBNull.Value   &&  (int)e.Row["RelatedConceptID"] != DataConstants.UNKNOWN_INT_VALUE) {
 				_rtTable.ColumnChanged -= new DataColumnChangeEventHandler(_rtTable_ColumnChanged);
 
-                // When the row has an error code, the handler is hooked back on at once. When it
-                // has none, the handler stays unhooked after the reset, so later column changes
-                // are not seen here until another method hooks it back on.
+                // The handler is hooked back on either way, so edits to other rows are seen too.
                 if(e.Row["ErrorCode"] == System.DBNull.Value)
 					e.Row["RelatedConceptID"] = DataConstants.UNKNOWN_INT_VALUE;    
-				else
-					_rtTable.ColumnChanged += new DataColumnChangeEventHandler(_rtTable_ColumnChanged);
+				_rtTable.ColumnChanged += new DataColumnChangeEventHandler(_rtTable_ColumnChanged);
 			}
 		}
 		#endregion

@@ -296,6 +296,7 @@ namespace DraraTo.Tests
 							Node(browser, "Banana").Checked = true;
 							Dialogs.Click(browser, "_btnSeleteRT");
 						});
+						Table(editor, "_rtGrid", "_rtTable").Rows.Add(-10000, -10000, "Cox");
 						editor.ActiveControl = In<Button>(editor, "_btnSave");
 						Dialogs.Click(editor, "_btnSave");
 						editor.Close();
@@ -315,6 +316,10 @@ namespace DraraTo.Tests
 					{
 						Assert.Equal("Gala", In<TextBox>(editor, "_txtTerm").Text);
 						In<TextBox>(editor, "_txtTerm").Text = "Gala apple";
+						// Each retyped related term is looked up again by its new label.
+						var rts = Table(editor, "_rtGrid", "_rtTable");
+						rts.Rows[0]["RelatedConceptLabel"] = "Banana";
+						rts.Rows[1]["RelatedConceptLabel"] = "3D fruit";
 						DeleteRow(editor, "_rtGrid", 0, "_bthDelete");
 						// "Pear" names two concepts: the data layer refuses it and marks the row.
 						Table(editor, "_rtGrid", "_rtTable").Rows.Add(-10000, -10000, "Pear");
@@ -337,6 +342,8 @@ namespace DraraTo.Tests
 					Select(explorer, "Gala apple");
 					Assert.Contains("Pear", Content(In<Control>(explorer, "_vocabularyTreeView")));
 					Assert.DoesNotContain("Banana", Content(In<Control>(explorer, "_vocabularyTreeView")));
+					Assert.Contains("3D fruit", Content(In<Control>(explorer, "_vocabularyTreeView")));
+					Assert.DoesNotContain("Cox", Content(In<Control>(explorer, "_vocabularyTreeView")));
 
 					Select(explorer, "Gala apple");
 					Dialogs.Answer(() => Dialogs.Click(explorer, "_btnDelete"));
