@@ -35,10 +35,10 @@ namespace Drarato.InstallSample
 				if(!File.Exists(VocPath)&& !File.Exists(SampleVocPath + "voc.mdb"))
 				{
 					FileInfo finfo = new FileInfo(DbSample + "vocabulary_list.xml");
-					// The list is copied before the database folder is created, and CopyTo throws
-					// if the target already exists.
-					finfo.CopyTo(VocPath);
+					// The database folder, and with it the db folder, is created before the list is
+					// copied into it. CopyTo throws if the target already exists.
 					Directory.CreateDirectory(SampleVocPath);
+					finfo.CopyTo(VocPath);
 					finfo = new FileInfo(DbSample + "voc_00000001" + Path.DirectorySeparatorChar + "voc.mdb");
 					finfo.CopyTo(SampleVocPath + "voc.mdb");
 				}

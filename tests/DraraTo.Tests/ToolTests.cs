@@ -167,6 +167,8 @@ namespace DraraTo.Tests
 				File.Copy(Path.Combine(TestInstall.BuildFolder, "InstallSample.exe"), folder + "InstallSample.exe");
 				var main = System.Reflection.Assembly.LoadFile(folder + "InstallSample.exe").GetType("Drarato.InstallSample.InsallSample")
 					.GetMethod("_installSample", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+				// A first install makes the db folder when there is none yet.
+				Directory.Delete(folder + "db", true);
 				Assert.Empty(Dialogs.Answer(() => main.Invoke(null, new object[] { folder })));
 				Assert.True(File.Exists(folder + "db/voc_00000001/voc.mdb"));
 				var access = new DraraTo.PV.Data.LocalData.LocalVocabularyAccess();
