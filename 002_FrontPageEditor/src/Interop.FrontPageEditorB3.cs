@@ -6,10 +6,10 @@ namespace FrontPageEditor
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// This GUID equals the coclass GUID, so the event interface and the class share one identity,
-    /// and both must change together if either does.
+    /// The .NET side of the element's events: not a COM interface, so a cast to it asks the
+    /// component for nothing, as with the other event interfaces of this library.
     /// </summary>
-    [TypeLibType(320), ComImport, Guid("AE46495F-8B76-11D1-B3BD-0060977B463D")]
+    [TypeLibType(16), ComVisible(false)]
     public interface HTMLStyleElementEvents_Event
     {
     }
