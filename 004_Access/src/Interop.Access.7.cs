@@ -210,9 +210,9 @@ namespace Access
     public delegate void _SubFormEvents_ExitEventHandler(out short Cancel);
 
     /// <summary>
-    /// The source interface for subform events. InterfaceType 1 marks it as a dual interface. Enter
-    /// and Exit must stay in this order because dual interfaces bind by vtable slot as well as by
-    /// dispatch ID.
+    /// The source interface for subform events. InterfaceType 1 makes it IUnknown-based, as the
+    /// other Access event interfaces are: events arrive through vtable calls, so Enter and Exit
+    /// must stay in this order.
     /// </summary>
     [TypeLibType(((short)(16)))]
     [Guid("BC9E4350-F037-11CD-8701-00AA003F0F07")]
