@@ -289,8 +289,9 @@ namespace DraraTo.VersionManager
             {
                 Process p = new Process();
                 p.StartInfo.FileName = fileName;
-                p.StartInfo.UseShellExecute = false;
-                p.StartInfo.RedirectStandardInput = true;
+                // An installer package is not a program: only the shell can start it.
+                p.StartInfo.UseShellExecute = fileName.ToLower().EndsWith(".msi");
+                p.StartInfo.RedirectStandardInput = !p.StartInfo.UseShellExecute;
                 p.StartInfo.CreateNoWindow = true;
                 object[] args = { _encodePath(_appPath), _downCfg.VersionFileName, _downCfg.DataFileName, _versionManager.ReadRemoteVersion() };
                 for (int i = 0; i < args.Length; i++)
@@ -302,7 +303,8 @@ namespace DraraTo.VersionManager
             }
             catch
             {
-                MessageBox.Show(this, "Unable to run " + fileName, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // A downloaded program is started from the download thread; the box is shown on the window's.
+                Invoke((MethodInvoker)delegate { MessageBox.Show(this, "Unable to run " + fileName, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error); });
             }
         }
 
